@@ -1,0 +1,51 @@
+using System;
+using net.jalvotor;
+using net.jalvotor.file;
+using net.jalvotor.device;
+using net.jalvotor.setting;
+using net.jalvotor.utils;
+using net.dalvoro.utils;
+
+namespace net.jalvotor.digest
+{
+    public class FileRejectedDigester
+    {
+        private string className = typeof(FileRejectedDigester).Name;
+
+        private static readonly FileRejectedDigester instance = new FileRejectedDigester();
+        private static readonly object forSynchronize = new object();
+
+        private FileRejectedDigester()
+        {
+        }
+
+        public static FileRejectedDigester Instance
+        {
+            get { return instance; }
+        }
+
+        public void Digest(String message, String remoteIp)
+        {
+            lock (forSynchronize)
+            {
+                try
+                {
+                    if (message.Contains(Constants.FILE_REJECTED_END))
+                    {
+                        String deviceId = TextUtils.GetSubstring(message, Constants.DEVICE_ID_START, Constants.DEVICE_ID_END);
+                        MyFile file = new MyFile();
+                        file.FileId = TextUtils.GetSubstring(message, Constants.FILE_ID_START, Constants.FILE_ID_END);
+                        file.DeviceId = TextUtils.GetSubstring(message, Constants.DEVICE_ID_START, Constants.DEVICE_ID_END);
+                        file.DeviceName = DeviceManager.Instance.GetDeviceName(deviceId);
+                        FileSenderManager.Instance.Rejected(file);
+
+                    }
+                }
+                catch (Exception e)
+                {
+                    MyLog.E(className, "Digest", e);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Text;
+using net.jalvotor.utils;
+namespace net.jalvotor.xml
+{
+    /// <summary>
+    /// Builds a command asking the receiver to raise its volume one step per message.
+    /// </summary>
+    public class PhoneVolumeUpXML
+    {
+        private String receiverDeviceId;
+        private static readonly String XML = Constants.PHONE_VOLUME_UP_START +
+            Constants.DEVICE_ID_START + "<?DEVICE_ID?>" + Constants.DEVICE_ID_END +
+            Constants.DEVICE_NAME_START + "<?DEVICE_NAME?>" + Constants.DEVICE_NAME_END +
+            Constants.TIME_START + "<?TIME?>" + Constants.TIME_END +
+            Constants.PHONE_VOLUME_UP_END; 
+        public PhoneVolumeUpXML(String receiverDeviceId) {
+            this.receiverDeviceId = receiverDeviceId;
+        }
+
+        public byte[] Get() {
+            String xml = XML.Replace("<?DEVICE_ID?>", net.jalvotor.device.MyDeviceManager.Instance.Get().Id);
+            xml = xml.Replace("<?DEVICE_NAME?>", System.Net.WebUtility.UrlEncode(net.jalvotor.device.MyDeviceManager.Instance.Get().Name));
+            xml = xml.Replace("<?TIME?>", "" + net.dalvoro.utils.DateUtils.GetJavaCurrentTime());
+             byte[] xmlBytes = Encoding.UTF8.GetBytes(xml);
+            // Wrapped for the single receiver given to the constructor.
+            return XmlUtils.Container(receiverDeviceId, xmlBytes);
+        }
+    }
+
+}

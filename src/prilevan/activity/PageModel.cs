@@ -1,0 +1,12 @@
+namespace net.prilevan.activity
+{
+    /// <summary>
+    /// Holds no state yet; it serves only as the type stored by PageBroker.
+    /// </summary>
+    public class PageModel
+    {
+        public PageModel()
+        {
+        }
+    }
+}
