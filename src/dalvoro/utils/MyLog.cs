@@ -1,4 +1,4 @@
-namespace net.prilevan.utils
+namespace net.dalvoro.utils
 {
 	public class MyLog
 	{

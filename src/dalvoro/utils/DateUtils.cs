@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Globalization;
 
-namespace net.prilevan.utils
+namespace net.dalvoro.utils
 {
 	public class DateUtils
 	{

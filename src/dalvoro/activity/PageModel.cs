@@ -1,4 +1,4 @@
-namespace net.prilevan.activity
+namespace net.dalvoro.activity
 {
     /// <summary>
     /// Holds no state yet; it serves only as the type stored by PageBroker.

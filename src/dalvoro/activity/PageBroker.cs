@@ -1,6 +1,4 @@
-using Gtk;
-
-namespace net.prilevan.activity
+namespace net.dalvoro.activity
 {
     /// <summary>
     /// Process-wide singleton holding the current page window and its model. Both start as null and
@@ -10,8 +8,9 @@ namespace net.prilevan.activity
     {
         private static readonly PageBroker instance = new PageBroker();
 
-        private Gtk.Window page;
+        private System.Windows.Window page;
         private PageModel pageModel;
+        private System.Windows.Application application;
 
         private PageBroker()
         {
@@ -19,12 +18,12 @@ namespace net.prilevan.activity
 
         public static PageBroker Instance => instance;
 
-        public void SetPage(Gtk.Window page)
+        public void SetPage(System.Windows.Window page)
         {
             this.page = page;
         }
 
-        public Gtk.Window GetPage()
+        public System.Windows.Window GetPage()
         {
             return this.page;
         }
@@ -37,6 +36,16 @@ namespace net.prilevan.activity
         public PageModel GetPageModel()
         {
             return this.pageModel;
+        }
+
+        public void SetApplication(System.Windows.Application application)
+        {
+            this.application = application;
+        }
+
+        public System.Windows.Application GetApplication()
+        {
+            return this.application;
         }
     }
 }

@@ -3,7 +3,7 @@ using Gtk;
 using System.Threading;
 using Gdk;
 
-namespace net.prilevan.utils
+namespace net.dalvoro.utils
 {
   /// <summary>
   /// Static helper that places and shows notification pop-ups. One reused window serves toasts, one
