@@ -1,5 +1,33 @@
+using System.Collections.Generic;
+using net.dalvoro.utils;
+using net.jalvotor.device;
+using net.jalvotor.utils;
 using Xunit;
 
 // The program's managers are process-wide singletons that save to one data folder, so the test
 // classes run one after another.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace JalvoTor.Tests
+{
+    /// <summary>
+    /// MyDeviceManager makes a new identity through Utils, which can't load under Mono, when no
+    /// saved one exists: every test class that reaches MyDeviceManager calls SeedMyDevice first.
+    /// </summary>
+    public static class TestData
+    {
+        public const string MY_ID = "testdevice0000000000000000000001";
+
+        public static void SeedMyDevice()
+        {
+            if (Serialize.Read(Constants.DATA_RELATIVE_PATH, "device_container") == null)
+            {
+                MyDevice myDevice = new MyDevice();
+                myDevice.Id = MY_ID;
+                myDevice.Name = "Test PC";
+                myDevice.Keys = new Dictionary<string, Keys>();
+                Serialize.Save(myDevice, Constants.DATA_RELATIVE_PATH, "device_container");
+            }
+        }
+    }
+}
