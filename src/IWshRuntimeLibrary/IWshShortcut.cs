@@ -5,9 +5,10 @@ using System.Runtime.InteropServices;
 namespace IWshRuntimeLibrary {
 	/// <summary>
 	/// COM shortcut interface from the Windows Script Host object model; the Guid and DispIds must
-	/// match the registered type or calls bind to the wrong members.
+	/// match the registered type or calls bind to the wrong members. Only some members are
+	/// declared, so calls go through IDispatch by DispId rather than by vtable slot.
 	/// </summary>
-	[Guid("F935DC23-1CF0-11D0-ADB9-00C04FD58A0B"), DefaultMember("FullName"), ComImport, TypeIdentifier]
+	[Guid("F935DC23-1CF0-11D0-ADB9-00C04FD58A0B"), DefaultMember("FullName"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport, TypeIdentifier]
 	public interface IWshShortcut {
 		/// <summary>
 		/// DispId 0 is the default member, so FullName is what a late-bound read of the shortcut

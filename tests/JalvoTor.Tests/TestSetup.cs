@@ -20,6 +20,16 @@ namespace JalvoTor.Tests
 
         public static void SeedMyDevice()
         {
+            // Mono can't lay out Utils (its fields are WPF MediaPlayers) and, until that has failed
+            // once, won't compile any method that calls it, MyDeviceManager's Init included; once it
+            // has, only a call that reaches Utils throws.
+            try
+            {
+                System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Utils).TypeHandle);
+            }
+            catch (System.Exception)
+            {
+            }
             if (Serialize.Read(Constants.DATA_RELATIVE_PATH, "device_container") == null)
             {
                 MyDevice myDevice = new MyDevice();

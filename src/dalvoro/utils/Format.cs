@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace net.dalvoro.utils
 {
@@ -7,6 +8,14 @@ namespace net.dalvoro.utils
         public static bool IsEmpty(string value)
         {
             return value == null || value.Trim().Length == 0;
+        }
+
+        /// <summary>
+        /// The items in order, comma separated inside brackets, e.g. "[a, b]".
+        /// </summary>
+        public static string List2String<T>(IList<T> list)
+        {
+            return "[" + string.Join(", ", list) + "]";
         }
     }
 }

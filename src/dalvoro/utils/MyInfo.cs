@@ -1,22 +1,24 @@
 using System;
-using Gtk;
 using System.Threading;
-using Gdk;
+using System.Windows;
+using net.dalvoro.activity;
 
 namespace net.dalvoro.utils
 {
   /// <summary>
   /// Static helper that places and shows notification pop-ups. One reused window serves toasts, one
-  /// serves common notifications, and ShowNotification makes a new window on each call.
+  /// serves common notifications, and ShowNotification makes a new window on each call. The windows
+  /// are made and changed on the application's dispatcher, so these methods can be called from any
+  /// thread.
   /// </summary>
   public class MyInfo
   {
     private static readonly string className = typeof(MyInfo).Name;
-		private static readonly int DEFAULT_WIDTH = 320;
+		// The Width of NotificationWindow.xaml.
+		private static readonly int DEFAULT_WIDTH = 350;
 		public static readonly int DEFAULT_HEIGHT = 110;
 
 		private static int xPosition = 0;
-		private static int yPosition = 0;
 
 		private static bool isInit = false;
 
@@ -24,39 +26,22 @@ namespace net.dalvoro.utils
 
 		private static readonly int DEFAULT_TOAST_EXPIRATION = 5;
 
-		private static net.prilevan.windows.NotificationWindow toastNotificationWindow;
-		private static net.prilevan.windows.NotificationWindow commonNotificationWindow;
+		private static net.dalvoro.windows.NotificationWindow toastNotificationWindow;
+		private static net.dalvoro.windows.NotificationWindow commonNotificationWindow;
 
 		private static long toastId2Close = 0;
 
 		/// <summary>
-		/// Works out the corner once. Pass force to recompute it after the placement setting or the
-		/// screen changes. Setting 1 is bottom-right, 2 is bottom-left, 3 is top-left, and any
-		/// other value is top-right.
+		/// Works out the corner once. Pass force to recompute it after the screen changes. The
+		/// window keeps its own bottom edge 50 above the bottom of the primary screen, so only the
+		/// bottom-right corner is used: on a 1920 wide screen x = 1920-350-20 = 1550.
 		/// </summary>
 		public static void Init(bool force){
 			lock (forSynchronize) {
 				if (!isInit || force) {
-					int pos = net.jalvotor.setting.SettingManager.Instance.Get ().NotificationWinPlace;
+					double w = SystemParameters.PrimaryScreenWidth;
 
-					int w = Gdk.Screen.Default.Width;
-					int h = Gdk.Screen.Default.Height;
-
-					if (pos == 1) {
-						// On a 1920x1080 screen this gives x = 1920-320-20 = 1580 and y =
-						// 1080-110-50 = 920.
-						xPosition = w - DEFAULT_WIDTH - 20;
-						yPosition = h - DEFAULT_HEIGHT - 50;
-					} else if (pos == 2) {
-						xPosition = 20;
-						yPosition = h - DEFAULT_HEIGHT - 50;
-					} else if (pos == 3) {
-						xPosition = 20;
-						yPosition = 50;
-					} else {
-						xPosition = w - DEFAULT_WIDTH - 20;
-						yPosition = 50;
-					}
+					xPosition = (int)w - DEFAULT_WIDTH - 20;
 
 					isInit = true;
 				}
@@ -66,7 +51,7 @@ namespace net.dalvoro.utils
 		private static void InitToast(){
 			lock (forSynchronize) {
 				if (toastNotificationWindow == null) {
-					toastNotificationWindow = new net.prilevan.windows.NotificationWindow (DEFAULT_WIDTH, DEFAULT_HEIGHT, false, false);
+					toastNotificationWindow = new net.dalvoro.windows.NotificationWindow ();
 				}
 			}
 		}
@@ -74,7 +59,7 @@ namespace net.dalvoro.utils
 		private static void InitCommon(){
 			lock (forSynchronize) {
 				if (commonNotificationWindow == null) {
-					commonNotificationWindow = new net.prilevan.windows.NotificationWindow (DEFAULT_WIDTH, DEFAULT_HEIGHT, false, false);
+					commonNotificationWindow = new net.dalvoro.windows.NotificationWindow ();
 				}
 			}
 		}
@@ -85,30 +70,36 @@ namespace net.dalvoro.utils
 					Init (false);
 				}
 
-				if (toastNotificationWindow == null) {
-					InitToast ();
-				}
+				PageBroker.Instance.GetApplication ().Dispatcher.BeginInvoke (new Action (() => {
+					try {
+						if (toastNotificationWindow == null) {
+							InitToast ();
+						}
 
-				toastNotificationWindow.Show ();
-				toastNotificationWindow.SetPosition (xPosition, yPosition);
-				toastNotificationWindow.SetTitle (title);
-				toastNotificationWindow.SetContent (stringContent);
+						toastNotificationWindow.Left = xPosition;
+						toastNotificationWindow.SetTitle (title);
+						toastNotificationWindow.SetText (stringContent);
+						toastNotificationWindow.Show ();
 
-				// Zero or negative seconds fall back to 5. A toast always closes by itself.
-				if (expirationSeconds < 1) {
-					expirationSeconds = DEFAULT_TOAST_EXPIRATION;
-				}
+						// Zero or negative seconds fall back to 5. A toast always closes by itself.
+						if (expirationSeconds < 1) {
+							expirationSeconds = DEFAULT_TOAST_EXPIRATION;
+						}
 
-				// Stamps the newest toast. An older timer whose id no longer matches leaves the
-				// reused window open.
-				toastId2Close = DateTime.Now.ToFileTime ();
-				Thread t = new Thread (() => {
-					// The lambda reads toastId2Close when the thread runs, not when it is created.
-					// A newer toast can change the value before this point.
-					AutoClose (toastNotificationWindow, expirationSeconds, toastId2Close);
-				});
-				t.IsBackground = true;
-				t.Start ();
+						// Stamps the newest toast. An older timer whose id no longer matches leaves
+						// the reused window open.
+						toastId2Close = DateTime.Now.ToFileTime ();
+						Thread t = new Thread (() => {
+							// The lambda reads toastId2Close when the thread runs, not when it is
+							// created. A newer toast can change the value before this point.
+							AutoClose (toastNotificationWindow, expirationSeconds, toastId2Close);
+						});
+						t.IsBackground = true;
+						t.Start ();
+					} catch (Exception e) {
+						MyLog.E (className, "ShowToast", e);
+					}
+				}));
 			} catch (Exception e) {
 				MyLog.E (className, "ShowToast", e);
 			}
@@ -120,14 +111,20 @@ namespace net.dalvoro.utils
 					Init (false);
 				}
 
-				if (commonNotificationWindow == null) {
-					InitCommon ();
-				}
+				PageBroker.Instance.GetApplication ().Dispatcher.BeginInvoke (new Action (() => {
+					try {
+						if (commonNotificationWindow == null) {
+							InitCommon ();
+						}
 
-				commonNotificationWindow.Show ();
-				commonNotificationWindow.SetPosition (xPosition, yPosition);
-				commonNotificationWindow.SetTitle (title);
-				commonNotificationWindow.SetContent (stringContent);
+						commonNotificationWindow.Left = xPosition;
+						commonNotificationWindow.SetTitle (title);
+						commonNotificationWindow.SetText (stringContent);
+						commonNotificationWindow.Show ();
+					} catch (Exception e) {
+						MyLog.E (className, "ShowCommonNotification", e);
+					}
+				}));
 			} catch (Exception e) {
 				MyLog.E (className, "ShowCommonNotification", e);
 			}
@@ -139,28 +136,41 @@ namespace net.dalvoro.utils
 					Init (false);
 				}
 
-				// Throws if no common notification was ever shown. The catch below logs it.
-				commonNotificationWindow.Visible = false;
+				PageBroker.Instance.GetApplication ().Dispatcher.BeginInvoke (new Action (() => {
+					// A common notification never shown leaves nothing to hide.
+					if (commonNotificationWindow != null) {
+						commonNotificationWindow.Hide ();
+					}
+				}));
 			} catch (Exception e) {
 				MyLog.E (className, "CloseCommonNotification", e);
 			}
 		}
 
-		public static net.prilevan.windows.NotificationWindow ShowNotification(string title, string stringContent, int expirationSeconds, bool alignLeft, bool haveReply){
-			net.prilevan.windows.NotificationWindow notificationWindow = null;
+		public static net.dalvoro.windows.NotificationWindow ShowNotification(string title, string stringContent, int expirationSeconds, bool alignLeft){
+			net.dalvoro.windows.NotificationWindow notificationWindow = null;
 			try {
 				if (!isInit) {
 					Init (false);
 				}
 
-				notificationWindow = new net.prilevan.windows.NotificationWindow (DEFAULT_WIDTH, DEFAULT_HEIGHT, alignLeft, haveReply);
+				// Invoke runs at once when called on the dispatcher's thread, and otherwise waits
+				// for it, so the new window can be returned.
+				notificationWindow = PageBroker.Instance.GetApplication ().Dispatcher.Invoke (() => {
+					net.dalvoro.windows.NotificationWindow window = new net.dalvoro.windows.NotificationWindow (alignLeft);
 
-				notificationWindow.Show ();
-				notificationWindow.SetPosition (xPosition, yPosition);
-				notificationWindow.SetTitle (title);
-				notificationWindow.SetContent (stringContent);
+					window.Left = xPosition;
+					window.SetTitle (title);
+					window.SetText (stringContent);
+					window.Show ();
 
-				// With zero or less the window stays until the user closes it.
+					// With zero or less the window stays until the user closes it.
+					if (expirationSeconds <= 0) {
+						window.KeepVisibleCloseIcon ();
+					}
+					return window;
+				});
+
 				if (expirationSeconds > 0) {
 					Thread t = new Thread (() => {
 						// -1 skips the toast id check, so this window always closes when its time
@@ -169,8 +179,6 @@ namespace net.dalvoro.utils
 					});
 					t.IsBackground = true;
 					t.Start ();
-				} else {
-					notificationWindow.KeepVisibleCloseIcon ();
 				}
 			} catch (Exception e) {
 				MyLog.E (className, "ShowNotification", e);
@@ -182,7 +190,7 @@ namespace net.dalvoro.utils
 		/// Runs on a background thread. It sleeps one second per loop, then closes the window
 		/// unless a newer toast took over.
 		/// </summary>
-		private static void AutoClose(net.prilevan.windows.NotificationWindow notificationWindow2Use, int expirationSeconds, long toadId){
+		private static void AutoClose(net.dalvoro.windows.NotificationWindow notificationWindow2Use, int expirationSeconds, long toadId){
 			try {
 				for (int pos = 0; pos < expirationSeconds; pos++) {
 					Thread.Sleep (1000);

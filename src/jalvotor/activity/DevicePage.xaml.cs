@@ -394,6 +394,16 @@ namespace net.jalvotor.activity
 			}
 		}
 
+		private void SMSDelete( object sender, MouseButtonEventArgs e )
+		{
+			smsModel.SMSDelete( sender, e );
+		}
+
+		private void SelectSMS( object sender, MouseButtonEventArgs e )
+		{
+			smsModel.SelectSMS( sender, e );
+		}
+
 		private void SendSMS( object sender, MouseButtonEventArgs e )
 		{
 			smsModel.SendSMS();

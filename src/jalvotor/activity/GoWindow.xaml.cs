@@ -4,7 +4,6 @@ using net.jalvotor.network;
 using net.jalvotor.setting;
 using net.jalvotor.utils;
 using net.dalvoro.activity;
-using net.dalvoro.network;
 using net.dalvoro.theme;
 using net.dalvoro.utils;
 using System;

@@ -2,11 +2,11 @@ using System;
 using System.Windows;
 using net.jalvotor.autostart;
 using net.jalvotor.device;
+using net.jalvotor.message;
 using net.jalvotor.network;
 using net.jalvotor.setting;
 using net.jalvotor.utils;
 using net.dalvoro.activity;
-using net.dalvoro.device;
 
 namespace net.jalvotor.activity
 {
@@ -36,11 +36,17 @@ namespace net.jalvotor.activity
         /// </summary>
         public void Init()
         {
+            // The server starts before DeviceModel starts the device search, so the answers find
+            // it listening; a busy port ends the program in ServerService.
+            ServerService.Instance.Start();
+
             deviceModel = new DeviceModel();
             deviceModel.Init();
 
             messageModel = new MessageModel();
             messageModel.Init();
+            // loads the saved messages into messageModel's view
+            MessageManager.Instance.Init();
 
             // set startup with windows
             Startup.Instance.Init();

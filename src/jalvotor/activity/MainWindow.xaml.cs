@@ -8,7 +8,6 @@ using System.Windows.Input;
 
 using Microsoft.Win32;
 
-using net.jalvotor.activity.page;
 using net.jalvotor.device;
 using net.jalvotor.setting;
 using net.jalvotor.utils;
@@ -56,6 +55,10 @@ namespace net.jalvotor.activity {
 			PageBroker.Instance.SetApplication(System.Windows.Application.Current);
 			PageBroker.Instance.SetPageModel(mainPageModel);
 			mainPageModel.Init();
+			if (isTest) {
+				testModel = new TestModel();
+				testModel.Init();
+			}
 			notifyIcon.Text = MyResources.GetString("app_name");
 			if (SettingManager.Instance.Get().CloseToTray) {
 				notifyIcon.Visible = true;

@@ -319,6 +319,7 @@ namespace net.jalvotor.activity
                             smsMy.Date = DateTime.Now;
                             smsMy.Type = Constants.SMSTypes_MY;
                             smsMy.SimId = "";
+                            smsMy.Id = Utils.GetMessageId();
                             SMSViewerManager.Instance.Send(smsMy, device.Id);
                         }
                     }

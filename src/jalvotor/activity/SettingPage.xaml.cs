@@ -1,11 +1,9 @@
-using net.jalvotor.control;
 using net.jalvotor.utils;
 using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using net.dalvoro.activity;
-using net.dalvoro.control;
 
 namespace net.jalvotor.activity {
     /// <summary>
@@ -16,6 +14,7 @@ namespace net.jalvotor.activity {
 
         public SettingPage() {
             InitializeComponent();
+            Closing += new System.ComponentModel.CancelEventHandler(Window_Closing);
 
             MainWindow mainPageRef = (MainWindow)PageBroker.Instance.GetPage();
             double screenWidth = SystemParameters.FullPrimaryScreenWidth;

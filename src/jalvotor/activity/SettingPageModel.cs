@@ -12,7 +12,7 @@ using net.dalvoro.update;
 using net.dalvoro.utils;
 using net.dalvoro.view;
 using System.Windows.Input;
-using View = net.jalvotor.view;
+using View = net.dalvoro.view;
 using Forms = System.Windows.Forms;
 
 namespace net.jalvotor.activity
@@ -115,6 +115,7 @@ namespace net.jalvotor.activity
             settingPage.filesFromAllSwitch.IsChecked = SettingManager.Instance.Get().FilesFromAll;
             settingPage.notifications.IsChecked = SettingManager.Instance.Get().Notifications;
             settingPage.notificationsFromNoneSwitch.IsChecked = SettingManager.Instance.Get().NotificationsFromNone;
+            settingPage.notificationsToAllSwitch.IsChecked = SettingManager.Instance.Get().NotificationsToAll;
             settingPage.receivedNotificationsType.SelectedIndex = SettingManager.Instance.Get().ReceivedNotificationsType;
             settingPage.soundNotifications.IsChecked = SettingManager.Instance.Get().SoundNotifications;
             settingPage.soundPokes.IsChecked = SettingManager.Instance.Get().SoundPokes;

@@ -55,7 +55,7 @@ namespace net.jalvotor.digest
                                 {
                                     //reply
                                     PingReplyXML pingReplyXml = new PingReplyXML(deviceId);
-                                    string strToSend = pingReplyXml.Get();
+                                    byte[] strToSend = pingReplyXml.Get();
                                     Utils.SendMessage(strToSend, remoteIp);
                                 }
                             }

@@ -29,7 +29,7 @@ namespace net.jalvotor.digest
                 string deviceId = null;
                 try
                 {
-                    if (message.Contains(Constants.PING_END))
+                    if (message.Contains(Constants.PING_STEALTH_END))
                     {
                         deviceId = TextUtils.GetSubstring(message, Constants.DEVICE_ID_START, Constants.DEVICE_ID_END);
                         if (!string.Equals(deviceId, MyDeviceManager.Instance.Get().Id))
@@ -57,7 +57,7 @@ namespace net.jalvotor.digest
                                 if (string.IsNullOrEmpty(deviceIdDec) || string.Equals(deviceId, deviceIdDec))
                                 {
                                     PingReplyXML pingReplyXml = new PingReplyXML(deviceId);
-                                    String strToSend = pingReplyXml.Get();
+                                    byte[] strToSend = pingReplyXml.Get();
                                     Utils.SendMessage(strToSend, remoteIp);
                                 }
                             }

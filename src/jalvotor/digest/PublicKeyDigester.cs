@@ -45,7 +45,7 @@ namespace net.jalvotor.digest
                             MyDeviceManager.Instance.Save();
                             //reply
                             PingReplyXML pingReplyXml = new PingReplyXML(deviceId);
-                            String strToSend = pingReplyXml.Get();
+                            byte[] strToSend = pingReplyXml.Get();
                             Utils.SendMessage(strToSend, remoteIp);
                         }
                     }

@@ -183,6 +183,11 @@ namespace net.jalvotor.file {
 			myText = myText.Replace("$1", baseFile.DeviceName);
 			string myTextToUse = myText;
 			PageBroker.Instance.GetApplication().Dispatcher.BeginInvoke(DispatcherPriority.Background, (Action)(() => {
+				// A send cancelled before it was accepted has no progress window yet.
+				if (myProgressBarBox == null) {
+					Utils.ShowDefaultNotification(myTitle, myTextToUse);
+					return;
+				}
 				Utils.ShowFileNotification(myProgressBarBox, myTitle, myTextToUse, false, true, -1, -1, null, string.IsNullOrWhiteSpace(baseFile.FileName), true);
 			}));
 		}

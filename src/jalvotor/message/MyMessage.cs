@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.ComponentModel;
 using System.Text;
-using net.prilevan.utils;
+using net.dalvoro.activity;
 
 namespace net.jalvotor.message
 {
@@ -171,6 +171,53 @@ namespace net.jalvotor.message
         }
 
         /// <summary>
+        /// Status icon of own messages, bound by the message lists under the name IsSend raises:
+        /// a note to self, delivered, or still waiting for the receipt. Others' messages show none.
+        /// </summary>
+        public string SetStatusIcon
+        {
+            get
+            {
+                if (type != Constants.MessageTypes_MY)
+                {
+                    return "/Assets/empty.png";
+                }
+                if (string.Equals(deviceId, "" + Constants.Devices4Msg_VALUES[5]))
+                {
+                    return "/Assets/note.png";
+                }
+                if (isSend)
+                {
+                    return "/Assets/done_grey.png";
+                }
+                return "/Assets/hourglass_empty_grey.png";
+            }
+        }
+
+        /// <summary>
+        /// Row background: the accent colour while the message is selected, otherwise none.
+        /// </summary>
+        public string Background
+        {
+            get
+            {
+                if (MessageSelected.Instance.Contains(id))
+                {
+                    return PageBroker.Instance.GetPage().FindResource("colorAccent").ToString();
+                }
+                return "Transparent";
+            }
+        }
+
+        /// <summary>
+        /// Called after the message is selected or unselected, so bound rows read Background again.
+        /// </summary>
+        public void UpdateBackground()
+        {
+            NotifyPropertyChanged("Background");
+        }
+
+        /// <summary>
         /// Copies nothing; the handler is checked for null because no listener may be attached.
         /// </summary>
         private void NotifyPropertyChanged(string info)
@@ -240,7 +287,7 @@ namespace net.jalvotor.message
 
             if (receiverDeviceIdList != null)
             {
-                str = net.prilevan.utils.Format.List2String<string>(receiverDeviceIdList);
+                str = net.dalvoro.utils.Format.List2String<string>(receiverDeviceIdList);
             }
 
             sb.Append(str);

@@ -5,6 +5,10 @@ namespace net.jalvotor.utils
     class Constants
     {
         public static readonly string APP_VERSION = "1.2.10";
+        // GoWindow's: the same sources give the same version; not portable, so start on boot
+        // stays with Setting.StartOnBoot (Startup.Init) instead of a forced startup icon.
+        public static readonly string APP_VERSION_GO = APP_VERSION;
+        public static readonly bool IS_PORTABLE = false;
 
         public static readonly string DATA_RELATIVE_PATH = "data";
         public static readonly string SITE_URL = "https://site.example/";

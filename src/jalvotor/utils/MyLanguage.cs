@@ -24,6 +24,8 @@ namespace net.jalvotor.utils
         {
             Setting setting = SettingManager.Instance.Get();
             System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(setting.Language);
+            // MyResources reads the UI culture, also on the receiver and search threads
+            System.Globalization.CultureInfo.DefaultThreadCurrentUICulture = System.Threading.Thread.CurrentThread.CurrentUICulture;
         }
     }
 }

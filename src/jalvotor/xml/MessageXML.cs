@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using net.jalvotor.device;
+using net.jalvotor.message;
 using net.jalvotor.utils;
 using net.dalvoro.utils;
 namespace net.jalvotor.xml

@@ -1,0 +1,224 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using net.dalvoro.utils;
+using net.jalvotor.device;
+using net.jalvotor.digest;
+using net.jalvotor.network;
+using net.jalvotor.setting;
+using net.jalvotor.utils;
+using Xunit;
+
+namespace JalvoTor.Tests
+{
+    /// <summary>
+    /// Every reply goes out through Utils, which can't load here, and DeviceManager.AddOnline
+    /// reaches the WPF dispatcher: where a frame goes on to either, the digester logs the failure,
+    /// so the log tells whether the frame passed the digester's checks.
+    /// </summary>
+    public class DevicesTests : IDisposable
+    {
+        private const string PEER_ID = "devices-test-peer";
+
+        /// <summary>
+        /// The peer's own keys; ours for the peer hold them as the receiver keys, as the key
+        /// exchange leaves them.
+        /// </summary>
+        private readonly Keys peerKeys = new Keys() { MyKey = "peer-side-key" };
+
+        public DevicesTests()
+        {
+            TestData.SeedMyDevice();
+            SmsTests.InitDeviceManager();
+            MyDeviceManager.Instance.Get().Keys[PEER_ID] = new Keys()
+            {
+                MyKey = "our-side-key",
+                ReceiverKey = peerKeys.MyKey,
+                ReceiverSecretKey = peerKeys.MySecretKey,
+                ReceiverSecretKeyIV = peerKeys.MySecretKeyIV
+            };
+        }
+
+        public void Dispose()
+        {
+            MyDeviceManager.Instance.Get().Keys.Remove(PEER_ID);
+        }
+
+        private string EncryptedId(string deviceId)
+        {
+            return Convert.ToBase64String(EncryptTools.Encrypt(peerKeys, Encoding.UTF8.GetBytes(deviceId)));
+        }
+
+        private string Ping(string start, string end, string encryptedId)
+        {
+            return start + Constants.DEVICE_ID_START + PEER_ID + Constants.DEVICE_ID_END +
+                Constants.DEVICE_NAME_START + "Peer" + Constants.DEVICE_NAME_END +
+                Constants.DEVICE_ID_ENCRYPTED_START + encryptedId + Constants.DEVICE_ID_ENCRYPTED_END + end;
+        }
+
+        /// <summary>
+        /// A frame as the peer seals it: the container names the peer, the data is encrypted with
+        /// the peer's key.
+        /// </summary>
+        private byte[] Container(string xml, Keys sealingKeys)
+        {
+            byte[] data = EncryptTools.Encrypt(sealingKeys, Encoding.UTF8.GetBytes(xml));
+            string header = Constants.CONTAINER_START + Constants.DEVICE_ID_START + PEER_ID + Constants.DEVICE_ID_END +
+                Constants.DATA_SIZE_START + data.Length + Constants.DATA_SIZE_END + Constants.CONTAINER_END;
+            return Encoding.UTF8.GetBytes(header).Concat(data).ToArray();
+        }
+
+        /// <summary>
+        /// Sends the frame from 127.0.0.2 to a Receiver and waits until it has closed the
+        /// connection, i.e. has digested the frame.
+        /// </summary>
+        private static void ThroughReceiver(byte[] frame)
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                using (Socket peer = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp))
+                {
+                    peer.Bind(new IPEndPoint(IPAddress.Parse("127.0.0.2"), 0));
+                    peer.Connect((IPEndPoint)listener.LocalEndpoint);
+                    new Receiver(listener.AcceptSocket());
+                    peer.Send(frame);
+                    peer.ReceiveTimeout = 10000;
+                    Assert.Equal(0, peer.Receive(new byte[1]));
+                }
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        private static string Logged(Action action)
+        {
+            TextWriter console = Console.Out;
+            StringWriter log = new StringWriter();
+            Console.SetOut(log);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return log.ToString();
+        }
+
+        [Fact]
+        public void ReceiverOpensAContainerWithThePeersKeysAndDispatchesItsFrame()
+        {
+            Device peer = new Device() { Id = PEER_ID, Name = "Peer" };
+            DeviceManager.Instance.GetAuthorized().Add(peer);
+            try
+            {
+                string enabled = Constants.PHONE_ENABLED_START + Constants.DEVICE_ID_START + PEER_ID + Constants.DEVICE_ID_END + Constants.PHONE_ENABLED_END;
+                string disabled = Constants.PHONE_DISABLED_START + Constants.DEVICE_ID_START + PEER_ID + Constants.DEVICE_ID_END + Constants.PHONE_DISABLED_END;
+
+                ThroughReceiver(Container(enabled, peerKeys));
+                Assert.True(peer.EnabledToReceivePhoneAndSMS);
+
+                // sealed with keys the peer never sent us: it doesn't open
+                ThroughReceiver(Container(disabled, new Keys() { MyKey = "stranger-key" }));
+                Assert.True(peer.EnabledToReceivePhoneAndSMS);
+
+                ThroughReceiver(Container(disabled, peerKeys));
+                Assert.False(peer.EnabledToReceivePhoneAndSMS);
+            }
+            finally
+            {
+                DeviceManager.Instance.RemoveAuthorized(peer);
+            }
+        }
+
+        [Fact]
+        public void PingPutsThePeerOnlineOnlyWhenItsEncryptedIdMatches()
+        {
+            Setting setting = SettingManager.Instance.Get();
+            bool visible = setting.VisibleFromUnauthorized;
+            // hidden from unauthorized devices: no reply, so the ping goes straight to the id check
+            setting.VisibleFromUnauthorized = false;
+            try
+            {
+                string matching = Logged(() => PingDigester.Instance.Digest(Ping(Constants.PING_START, Constants.PING_END, EncryptedId(PEER_ID)), "127.0.0.2"));
+                string plain = Logged(() => PingDigester.Instance.Digest(Ping(Constants.PING_START, Constants.PING_END, ""), "127.0.0.2"));
+                string wrong = Logged(() => PingDigester.Instance.Digest(Ping(Constants.PING_START, Constants.PING_END, EncryptedId("someone-else")), "127.0.0.2"));
+
+                // AddOnline was reached (its WPF dispatcher fails here and is logged); a plain
+                // ping, with no encrypted id, counts as matching
+                Assert.NotEmpty(matching);
+                Assert.NotEmpty(plain);
+                Assert.Empty(wrong);
+            }
+            finally
+            {
+                setting.VisibleFromUnauthorized = visible;
+            }
+        }
+
+        [Fact]
+        public void StealthPingIsAnsweredOnlyWhenItsEncryptedIdMatches()
+        {
+            string matching = Logged(() => ThroughReceiver(Encoding.UTF8.GetBytes(Ping(Constants.PING_STEALTH_START, Constants.PING_STEALTH_END, EncryptedId(PEER_ID)))));
+            string wrong = Logged(() => ThroughReceiver(Encoding.UTF8.GetBytes(Ping(Constants.PING_STEALTH_START, Constants.PING_STEALTH_END, EncryptedId("someone-else")))));
+
+            // the reply was built and handed to Utils.SendMessage
+            Assert.Contains("PingStealthDigester:Digest", matching);
+            Assert.Contains("Utils", matching);
+            Assert.Empty(wrong);
+        }
+
+        private static bool SavedBanned(string deviceId)
+        {
+            DeviceContainer saved = (DeviceContainer)Serialize.Read(Constants.DATA_RELATIVE_PATH, "banned_device_container");
+            return saved.Devices.Any(d => d.Id == deviceId);
+        }
+
+        [Fact]
+        public void BanUnbanAndUnauthorizeMoveDevicesBetweenTheLists()
+        {
+            Device other = new Device() { Id = "devices-test-other", Name = "Other", IsOnline = true };
+            Device online = new Device() { Id = "devices-test-online", Name = "Online", IsOnline = true, SendNotifications = true };
+            Device offline = new Device() { Id = "devices-test-offline", Name = "Offline" };
+            DeviceManager.Instance.GetUnauthorized().Add(other);
+            DeviceManager.Instance.GetAuthorized().Add(online);
+            DeviceManager.Instance.GetAuthorized().Add(offline);
+            try
+            {
+                DeviceManager.Instance.AddBanned(other.Id);
+                Assert.True(other.IsBanned);
+                Assert.True(DeviceManager.Instance.IsBanned(other.Id));
+                Assert.True(SavedBanned(other.Id));
+
+                DeviceManager.Instance.RemoveBanned(other.Id);
+                Assert.False(other.IsBanned);
+                Assert.False(DeviceManager.Instance.IsBanned(other.Id));
+                Assert.False(SavedBanned(other.Id));
+
+                // an online device stays listed as an other device, an offline one leaves the lists
+                DeviceManager.Instance.RemoveAuthorized(online);
+                DeviceManager.Instance.RemoveAuthorized(offline);
+                Assert.False(DeviceManager.Instance.IsAuthorized(online.Id));
+                Assert.Same(online, DeviceManager.Instance.GetUnauthorizedDeviceById(online.Id));
+                Assert.False(online.SendNotifications);
+                Assert.False(DeviceManager.Instance.IsAuthorized(offline.Id));
+                Assert.Null(DeviceManager.Instance.GetUnauthorizedDeviceById(offline.Id));
+            }
+            finally
+            {
+                DeviceManager.Instance.RemoveAuthorized(online);
+                DeviceManager.Instance.RemoveAuthorized(offline);
+                DeviceManager.Instance.GetUnauthorized().Remove(other);
+                DeviceManager.Instance.GetUnauthorized().Remove(online);
+            }
+        }
+    }
+}
