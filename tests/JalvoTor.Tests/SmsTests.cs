@@ -73,7 +73,8 @@ namespace JalvoTor.Tests
             }
             finally
             {
-                DeviceManager.Instance.RemoveAuthorized(phone);
+                // not RemoveAuthorized: saving a Device can't run here (its members name WPF types)
+                DeviceManager.Instance.GetAuthorized().Remove(phone);
             }
 
             ObservableCollection<MySMS> sms = SMSViewerManager.Instance.Get(PHONE_ID);

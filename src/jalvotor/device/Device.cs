@@ -36,7 +36,7 @@ namespace net.jalvotor.device
             // A null or empty edited name falls back to Name, so setting it to "" restores the
             // original name.
             get { if (!string.IsNullOrEmpty(editedName)) { return editedName; } return Name; }
-            set { editedName = value; NotifyPropertyChanged("editedName"); }
+            set { editedName = value; NotifyPropertyChanged("EditedName"); }
         }
 
         public string Id
