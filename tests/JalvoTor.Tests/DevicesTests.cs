@@ -176,55 +176,5 @@ namespace JalvoTor.Tests
             Assert.Contains("Utils", matching);
             Assert.Empty(wrong);
         }
-
-        private static bool SavedBanned(string deviceId)
-        {
-            DeviceContainer saved = (DeviceContainer)Serialize.Read(Constants.DATA_RELATIVE_PATH, "banned_device_container");
-            return saved.Devices.Any(d => d.Id == deviceId);
-        }
-
-        /// <summary>
-        /// Each step saves its list: BinaryFormatter reflects over Device, whose Visibility members
-        /// need PresentationCore, missing under Mono. Runs with a test-side PresentationCore
-        /// stand-in defining System.Windows.Visibility (and System.Windows.Media.MediaPlayer).
-        /// </summary>
-        [Fact(Skip = "saving a Device needs PresentationCore's System.Windows.Visibility, missing under Mono")]
-        public void BanUnbanAndUnauthorizeMoveDevicesBetweenTheLists()
-        {
-            Device other = new Device() { Id = "devices-test-other", Name = "Other", IsOnline = true };
-            Device online = new Device() { Id = "devices-test-online", Name = "Online", IsOnline = true, SendNotifications = true };
-            Device offline = new Device() { Id = "devices-test-offline", Name = "Offline" };
-            DeviceManager.Instance.GetUnauthorized().Add(other);
-            DeviceManager.Instance.GetAuthorized().Add(online);
-            DeviceManager.Instance.GetAuthorized().Add(offline);
-            try
-            {
-                DeviceManager.Instance.AddBanned(other.Id);
-                Assert.True(other.IsBanned);
-                Assert.True(DeviceManager.Instance.IsBanned(other.Id));
-                Assert.True(SavedBanned(other.Id));
-
-                DeviceManager.Instance.RemoveBanned(other.Id);
-                Assert.False(other.IsBanned);
-                Assert.False(DeviceManager.Instance.IsBanned(other.Id));
-                Assert.False(SavedBanned(other.Id));
-
-                // an online device stays listed as an other device, an offline one leaves the lists
-                DeviceManager.Instance.RemoveAuthorized(online);
-                DeviceManager.Instance.RemoveAuthorized(offline);
-                Assert.False(DeviceManager.Instance.IsAuthorized(online.Id));
-                Assert.Same(online, DeviceManager.Instance.GetUnauthorizedDeviceById(online.Id));
-                Assert.False(online.SendNotifications);
-                Assert.False(DeviceManager.Instance.IsAuthorized(offline.Id));
-                Assert.Null(DeviceManager.Instance.GetUnauthorizedDeviceById(offline.Id));
-            }
-            finally
-            {
-                DeviceManager.Instance.RemoveAuthorized(online);
-                DeviceManager.Instance.RemoveAuthorized(offline);
-                DeviceManager.Instance.GetUnauthorized().Remove(other);
-                DeviceManager.Instance.GetUnauthorized().Remove(online);
-            }
-        }
     }
 }

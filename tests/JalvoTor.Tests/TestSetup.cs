@@ -18,6 +18,18 @@ namespace JalvoTor.Tests
     {
         public const string MY_ID = "testdevice0000000000000000000001";
 
+        /// <summary>
+        /// Runs as the test assembly loads, before any test class, whatever their order: once
+        /// another path has made Utils fail first, SeedMyDevice (which names Utils) no longer
+        /// compiles and MyDeviceManager can't be built.
+        /// </summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void LoadMyDevice()
+        {
+            SeedMyDevice();
+            MyDeviceManager.Instance.Get();
+        }
+
         public static void SeedMyDevice()
         {
             // Mono can't lay out Utils (its fields are WPF MediaPlayers) and, until that has failed
@@ -39,5 +51,16 @@ namespace JalvoTor.Tests
                 Serialize.Save(myDevice, Constants.DATA_RELATIVE_PATH, "device_container");
             }
         }
+    }
+}
+
+namespace System.Runtime.CompilerServices
+{
+    /// <summary>
+    /// Not in net48; the compiler honours its own declaration.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute
+    {
     }
 }

@@ -28,21 +28,12 @@ namespace net.jalvotor.device
             myDevice = (MyDevice) Serialize.Read(Constants.DATA_RELATIVE_PATH, deviceFilename);
             if (myDevice == null)
             {
-                Create();
+                myDevice = new MyDevice();
+                myDevice.Id = Utils.GetDeviceId();
+                myDevice.Name = Utils.GetMyDeviceName();
+                myDevice.Keys = new Dictionary<string, Keys>();
+                Save();
             }
-        }
-
-        /// <summary>
-        /// Kept apart from Init so that Init compiles without loading Utils (and the WPF types of
-        /// its fields) when a saved identity exists.
-        /// </summary>
-        private void Create()
-        {
-            myDevice = new MyDevice();
-            myDevice.Id = Utils.GetDeviceId();
-            myDevice.Name = Utils.GetMyDeviceName();
-            myDevice.Keys = new Dictionary<string, Keys>();
-            Save();
         }
 
         public MyDevice Get()
