@@ -71,32 +71,6 @@ namespace JalvoTor.Tests
             return Encoding.UTF8.GetBytes(header).Concat(data).ToArray();
         }
 
-        /// <summary>
-        /// Sends the frame from 127.0.0.2 to a Receiver and waits until it has closed the
-        /// connection, i.e. has digested the frame.
-        /// </summary>
-        private static void ThroughReceiver(byte[] frame)
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            try
-            {
-                using (Socket peer = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp))
-                {
-                    peer.Bind(new IPEndPoint(IPAddress.Parse("127.0.0.2"), 0));
-                    peer.Connect((IPEndPoint)listener.LocalEndpoint);
-                    new Receiver(listener.AcceptSocket());
-                    peer.Send(frame);
-                    peer.ReceiveTimeout = 10000;
-                    Assert.Equal(0, peer.Receive(new byte[1]));
-                }
-            }
-            finally
-            {
-                listener.Stop();
-            }
-        }
-
         private static string Logged(Action action)
         {
             TextWriter console = Console.Out;
@@ -123,14 +97,14 @@ namespace JalvoTor.Tests
                 string enabled = Constants.PHONE_ENABLED_START + Constants.DEVICE_ID_START + PEER_ID + Constants.DEVICE_ID_END + Constants.PHONE_ENABLED_END;
                 string disabled = Constants.PHONE_DISABLED_START + Constants.DEVICE_ID_START + PEER_ID + Constants.DEVICE_ID_END + Constants.PHONE_DISABLED_END;
 
-                ThroughReceiver(Container(enabled, peerKeys));
+                TestData.Deliver(Container(enabled, peerKeys));
                 Assert.True(peer.EnabledToReceivePhoneAndSMS);
 
                 // sealed with keys the peer never sent us: it doesn't open
-                ThroughReceiver(Container(disabled, new Keys() { MyKey = "stranger-key" }));
+                TestData.Deliver(Container(disabled, new Keys() { MyKey = "stranger-key" }));
                 Assert.True(peer.EnabledToReceivePhoneAndSMS);
 
-                ThroughReceiver(Container(disabled, peerKeys));
+                TestData.Deliver(Container(disabled, peerKeys));
                 Assert.False(peer.EnabledToReceivePhoneAndSMS);
             }
             finally
@@ -168,8 +142,8 @@ namespace JalvoTor.Tests
         [Fact]
         public void StealthPingIsAnsweredOnlyWhenItsEncryptedIdMatches()
         {
-            string matching = Logged(() => ThroughReceiver(Encoding.UTF8.GetBytes(Ping(Constants.PING_STEALTH_START, Constants.PING_STEALTH_END, EncryptedId(PEER_ID)))));
-            string wrong = Logged(() => ThroughReceiver(Encoding.UTF8.GetBytes(Ping(Constants.PING_STEALTH_START, Constants.PING_STEALTH_END, EncryptedId("someone-else")))));
+            string matching = Logged(() => TestData.Deliver(Encoding.UTF8.GetBytes(Ping(Constants.PING_STEALTH_START, Constants.PING_STEALTH_END, EncryptedId(PEER_ID)))));
+            string wrong = Logged(() => TestData.Deliver(Encoding.UTF8.GetBytes(Ping(Constants.PING_STEALTH_START, Constants.PING_STEALTH_END, EncryptedId("someone-else")))));
 
             // the reply was built and handed to Utils.SendMessage
             Assert.Contains("PingStealthDigester:Digest", matching);

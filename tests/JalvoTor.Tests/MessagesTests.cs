@@ -70,32 +70,6 @@ namespace JalvoTor.Tests
             return XmlUtils.Decrypt(TextUtils.GetSubstring(header, Constants.DEVICE_ID_START, Constants.DEVICE_ID_END), data);
         }
 
-        /// <summary>
-        /// Sends the frame from 127.0.0.2 to a Receiver and returns once the receiver has handled
-        /// it and closed the connection.
-        /// </summary>
-        private static void Deliver(byte[] frame)
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            try
-            {
-                using (Socket client = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp))
-                {
-                    client.Bind(new IPEndPoint(IPAddress.Parse("127.0.0.2"), 0));
-                    client.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
-                    new Receiver(listener.AcceptSocket());
-                    client.Send(frame);
-                    client.ReceiveTimeout = 20000;
-                    Assert.Equal(0, client.Receive(new byte[1]));
-                }
-            }
-            finally
-            {
-                listener.Stop();
-            }
-        }
-
         private static Dictionary<string, Dictionary<string, object>> WaitList()
         {
             FieldInfo field = typeof(MessageManager).GetField("messageWaitList", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -170,7 +144,7 @@ namespace JalvoTor.Tests
                 message.Id = "messages-test-received";
                 message.Text = "hello";
                 Console.SetOut(log);
-                Deliver(new MessageXML(message, PEER_ID).Get());
+                TestData.Deliver(new MessageXML(message, PEER_ID).Get());
             }
             finally
             {
@@ -199,7 +173,7 @@ namespace JalvoTor.Tests
                 Assert.False(message.IsSend);
                 Assert.Equal(new List<string> { myId, OTHER_ID }, (List<string>)WaitList()[id]["device_list"]);
 
-                Deliver(receipt);
+                TestData.Deliver(receipt);
                 Assert.True(message.IsSend);
                 Assert.Equal(new List<string> { OTHER_ID }, (List<string>)WaitList()[id]["device_list"]);
                 Assert.Equal(new List<string> { myId, OTHER_ID }, message.ReceiverDeviceIdList);

@@ -1,6 +1,9 @@
 using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
 using net.dalvoro.utils;
 using net.jalvotor.device;
+using net.jalvotor.network;
 using net.jalvotor.utils;
 using Xunit;
 
@@ -49,6 +52,32 @@ namespace JalvoTor.Tests
                 myDevice.Name = "Test PC";
                 myDevice.Keys = new Dictionary<string, Keys>();
                 Serialize.Save(myDevice, Constants.DATA_RELATIVE_PATH, "device_container");
+            }
+        }
+
+        /// <summary>
+        /// Sends the frame from 127.0.0.2 to a Receiver and returns once the receiver has handled
+        /// it and closed the connection.
+        /// </summary>
+        public static void Deliver(byte[] frame)
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                using (Socket peer = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp))
+                {
+                    peer.Bind(new IPEndPoint(IPAddress.Parse("127.0.0.2"), 0));
+                    peer.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
+                    new Receiver(listener.AcceptSocket());
+                    peer.Send(frame);
+                    peer.ReceiveTimeout = 20000;
+                    Assert.Equal(0, peer.Receive(new byte[1]));
+                }
+            }
+            finally
+            {
+                listener.Stop();
             }
         }
     }
