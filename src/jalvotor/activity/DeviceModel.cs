@@ -98,7 +98,7 @@ namespace net.jalvotor.activity
             {
                 DeviceManager.Instance.AddAuthorized(device);
                 OpenDevicePage(device);
-                ((MainPageModel)PageBroker.Instance.GetPageModel()).DevicesPage(1);
+                ((MainPageModel)PageBroker.Instance.GetPageModel()).DevicesPage(DeviceListType.TRUSTED);
             }
         }
 

@@ -56,7 +56,8 @@ namespace net.jalvotor.activity
         }
 
         /// <summary>
-        /// A failing view must not stop the manager that called: its error is only logged.
+        /// A failing view must not stop the manager that called: its error is only logged. The
+        /// models are named only in RunOnPages, so a model type that fails to load is caught here too.
         /// </summary>
         private static void Run(int action)
         {

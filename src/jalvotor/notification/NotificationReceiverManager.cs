@@ -86,7 +86,7 @@ namespace net.jalvotor.notification
                     NotificationViewer.Instance.Show(myNotification);
                     if (SettingManager.Instance.Get().SoundNotifications)
                     {
-                        PlaySound();
+                        Utils.PlayNotificationSound();
                     }
                 }
             }
@@ -94,15 +94,6 @@ namespace net.jalvotor.notification
             {
                 MyLog.E(className, "Add", e);
             }
-        }
-
-        /// <summary>
-        /// Apart from Add because Utils' static constructor makes WPF players: Add itself loads no
-        /// WPF type until a sound is played.
-        /// </summary>
-        private void PlaySound()
-        {
-            Utils.PlayNotificationSound();
         }
 
         /// <summary>
