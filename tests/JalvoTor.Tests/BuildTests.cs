@@ -23,15 +23,6 @@ namespace JalvoTor.Tests
             return keys;
         }
 
-        private static Keys ReceiverOf(Keys sender)
-        {
-            Keys keys = KeysWith("receiver-own-key");
-            keys.ReceiverKey = sender.MyKey;
-            keys.ReceiverSecretKey = sender.MySecretKey;
-            keys.ReceiverSecretKeyIV = sender.MySecretKeyIV;
-            return keys;
-        }
-
         [Fact]
         public void FrameSealedWithOneSidesKeysOpensOnlyWithTheMatchingKeys()
         {
@@ -53,13 +44,13 @@ namespace JalvoTor.Tests
             Array.Copy(frame, headerBytes, data, 0, size);
             Assert.Equal(myId, deviceId);
 
-            MyDeviceManager.Instance.Get().Keys[deviceId] = ReceiverOf(sender);
+            MyDeviceManager.Instance.Get().Keys[deviceId] = TestData.ReceiverOf(sender);
             string opened = XmlUtils.Decrypt(deviceId, data);
             Assert.StartsWith(Constants.AUTHORIZED_START, opened);
             Assert.Equal(myId, TextUtils.GetSubstring(opened, Constants.DEVICE_ID_START, Constants.DEVICE_ID_END));
             Assert.EndsWith(Constants.AUTHORIZED_END, opened);
 
-            MyDeviceManager.Instance.Get().Keys[deviceId] = ReceiverOf(KeysWith("some-other-key"));
+            MyDeviceManager.Instance.Get().Keys[deviceId] = TestData.ReceiverOf(KeysWith("some-other-key"));
             string wrong = null;
             try
             {

@@ -1,13 +1,9 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using net.dalvoro.utils;
 using net.jalvotor.device;
 using net.jalvotor.digest;
-using net.jalvotor.network;
 using net.jalvotor.setting;
 using net.jalvotor.utils;
 using Xunit;
@@ -32,14 +28,8 @@ namespace JalvoTor.Tests
         public DevicesTests()
         {
             TestData.SeedMyDevice();
-            SmsTests.InitDeviceManager();
-            MyDeviceManager.Instance.Get().Keys[PEER_ID] = new Keys()
-            {
-                MyKey = "our-side-key",
-                ReceiverKey = peerKeys.MyKey,
-                ReceiverSecretKey = peerKeys.MySecretKey,
-                ReceiverSecretKeyIV = peerKeys.MySecretKeyIV
-            };
+            TestData.InitDeviceManager();
+            MyDeviceManager.Instance.Get().Keys[PEER_ID] = TestData.ReceiverOf(peerKeys);
         }
 
         public void Dispose()
@@ -69,22 +59,6 @@ namespace JalvoTor.Tests
             string header = Constants.CONTAINER_START + Constants.DEVICE_ID_START + PEER_ID + Constants.DEVICE_ID_END +
                 Constants.DATA_SIZE_START + data.Length + Constants.DATA_SIZE_END + Constants.CONTAINER_END;
             return Encoding.UTF8.GetBytes(header).Concat(data).ToArray();
-        }
-
-        private static string Logged(Action action)
-        {
-            TextWriter console = Console.Out;
-            StringWriter log = new StringWriter();
-            Console.SetOut(log);
-            try
-            {
-                action();
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            return log.ToString();
         }
 
         [Fact]
@@ -123,9 +97,9 @@ namespace JalvoTor.Tests
             setting.VisibleFromUnauthorized = false;
             try
             {
-                string matching = Logged(() => PingDigester.Instance.Digest(Ping(Constants.PING_START, Constants.PING_END, EncryptedId(PEER_ID)), "127.0.0.2"));
-                string plain = Logged(() => PingDigester.Instance.Digest(Ping(Constants.PING_START, Constants.PING_END, ""), "127.0.0.2"));
-                string wrong = Logged(() => PingDigester.Instance.Digest(Ping(Constants.PING_START, Constants.PING_END, EncryptedId("someone-else")), "127.0.0.2"));
+                string matching = TestData.Logged(() => PingDigester.Instance.Digest(Ping(Constants.PING_START, Constants.PING_END, EncryptedId(PEER_ID)), "127.0.0.2"));
+                string plain = TestData.Logged(() => PingDigester.Instance.Digest(Ping(Constants.PING_START, Constants.PING_END, ""), "127.0.0.2"));
+                string wrong = TestData.Logged(() => PingDigester.Instance.Digest(Ping(Constants.PING_START, Constants.PING_END, EncryptedId("someone-else")), "127.0.0.2"));
 
                 // AddOnline was reached (its WPF dispatcher fails here and is logged); a plain
                 // ping, with no encrypted id, counts as matching
@@ -142,8 +116,8 @@ namespace JalvoTor.Tests
         [Fact]
         public void StealthPingIsAnsweredOnlyWhenItsEncryptedIdMatches()
         {
-            string matching = Logged(() => TestData.Deliver(Encoding.UTF8.GetBytes(Ping(Constants.PING_STEALTH_START, Constants.PING_STEALTH_END, EncryptedId(PEER_ID)))));
-            string wrong = Logged(() => TestData.Deliver(Encoding.UTF8.GetBytes(Ping(Constants.PING_STEALTH_START, Constants.PING_STEALTH_END, EncryptedId("someone-else")))));
+            string matching = TestData.Logged(() => TestData.Deliver(Encoding.UTF8.GetBytes(Ping(Constants.PING_STEALTH_START, Constants.PING_STEALTH_END, EncryptedId(PEER_ID)))));
+            string wrong = TestData.Logged(() => TestData.Deliver(Encoding.UTF8.GetBytes(Ping(Constants.PING_STEALTH_START, Constants.PING_STEALTH_END, EncryptedId("someone-else")))));
 
             // the reply was built and handed to Utils.SendMessage
             Assert.Contains("PingStealthDigester:Digest", matching);

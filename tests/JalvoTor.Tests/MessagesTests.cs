@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using net.dalvoro.utils;
 using net.jalvotor.device;
 using net.jalvotor.digest;
 using net.jalvotor.message;
-using net.jalvotor.network;
 using net.jalvotor.utils;
 using net.jalvotor.xml;
 using Xunit;
@@ -32,7 +29,7 @@ namespace JalvoTor.Tests
         {
             TestData.SeedMyDevice();
             myId = MyDeviceManager.Instance.Get().Id;
-            SmsTests.InitDeviceManager();
+            TestData.InitDeviceManager();
             // under Mono its view update fails and is only logged, so Init completes
             MessageManager.Instance.Init();
         }
@@ -45,13 +42,8 @@ namespace JalvoTor.Tests
         {
             Keys sender = new Keys();
             sender.MyKey = "messages-test-key";
-            Keys receiver = new Keys();
-            receiver.MyKey = "messages-test-receiver-key";
-            receiver.ReceiverKey = sender.MyKey;
-            receiver.ReceiverSecretKey = sender.MySecretKey;
-            receiver.ReceiverSecretKeyIV = sender.MySecretKeyIV;
             MyDeviceManager.Instance.Get().Keys[PEER_ID] = sender;
-            MyDeviceManager.Instance.Get().Keys[myId] = receiver;
+            MyDeviceManager.Instance.Get().Keys[myId] = TestData.ReceiverOf(sender);
         }
 
         private void RemoveKeys()
@@ -136,23 +128,20 @@ namespace JalvoTor.Tests
         public void ReceivedMessageFrameIsOpenedAndParsedUpToTheWpfList()
         {
             SetKeys();
-            TextWriter console = Console.Out;
-            StringWriter log = new StringWriter();
+            string log;
             try
             {
                 MyMessage message = new MyMessage();
                 message.Id = "messages-test-received";
                 message.Text = "hello";
-                Console.SetOut(log);
-                TestData.Deliver(new MessageXML(message, PEER_ID).Get());
+                log = TestData.Logged(() => TestData.Deliver(new MessageXML(message, PEER_ID).Get()));
             }
             finally
             {
-                Console.SetOut(console);
                 RemoveKeys();
             }
             // MessageDigester reaches MessageManager.Add, whose dispatcher is WPF's
-            string line = Array.Find(log.ToString().Split('\n'), l => l.StartsWith("MessageDigester:Digest"));
+            string line = Array.Find(log.Split('\n'), l => l.StartsWith("MessageDigester:Digest"));
             Assert.NotNull(line);
             Assert.Contains("PresentationFramework", line);
             Assert.Null(MessageManager.Instance.Get("messages-test-received"));

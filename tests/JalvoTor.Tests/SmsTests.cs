@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Reflection;
 using System.Text;
 using net.dalvoro.utils;
 using net.jalvotor.contact;
@@ -22,19 +21,6 @@ namespace JalvoTor.Tests
         public SmsTests()
         {
             TestData.SeedMyDevice();
-        }
-
-        /// <summary>
-        /// DeviceManager.Init runs on the WPF dispatcher: here its saved lists are loaded directly.
-        /// </summary>
-        internal static void InitDeviceManager()
-        {
-            FieldInfo isInit = typeof(DeviceManager).GetField("isInit", BindingFlags.NonPublic | BindingFlags.Instance);
-            if (!(bool)isInit.GetValue(DeviceManager.Instance))
-            {
-                typeof(DeviceManager).GetMethod("GetSaved", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(DeviceManager.Instance, null);
-                isInit.SetValue(DeviceManager.Instance, true);
-            }
         }
 
         private static string SmsFrame(string deviceId)
@@ -61,7 +47,7 @@ namespace JalvoTor.Tests
         [Fact]
         public void PhonesSmsAndContactFramesAreStoredOnlyForAnAuthorizedDevice()
         {
-            InitDeviceManager();
+            TestData.InitDeviceManager();
             Device phone = new Device() { Id = PHONE_ID, Name = "Phone" };
             DeviceManager.Instance.GetAuthorized().Add(phone);
             try

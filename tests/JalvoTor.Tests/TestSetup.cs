@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Net;
+using System.Reflection;
 using System.Net.Sockets;
 using net.dalvoro.utils;
 using net.jalvotor.device;
@@ -53,6 +54,51 @@ namespace JalvoTor.Tests
                 myDevice.Keys = new Dictionary<string, Keys>();
                 Serialize.Save(myDevice, Constants.DATA_RELATIVE_PATH, "device_container");
             }
+        }
+
+        /// <summary>
+        /// Our keys for a peer as the key exchange leaves them: the peer's key is the receiver key.
+        /// </summary>
+        public static Keys ReceiverOf(Keys sender)
+        {
+            Keys keys = new Keys();
+            keys.MyKey = "receiver-own-key";
+            keys.ReceiverKey = sender.MyKey;
+            keys.ReceiverSecretKey = sender.MySecretKey;
+            keys.ReceiverSecretKeyIV = sender.MySecretKeyIV;
+            return keys;
+        }
+
+        /// <summary>
+        /// DeviceManager.Init runs on the WPF dispatcher: here its saved lists are loaded directly.
+        /// </summary>
+        public static void InitDeviceManager()
+        {
+            FieldInfo isInit = typeof(DeviceManager).GetField("isInit", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (!(bool)isInit.GetValue(DeviceManager.Instance))
+            {
+                typeof(DeviceManager).GetMethod("GetSaved", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(DeviceManager.Instance, null);
+                isInit.SetValue(DeviceManager.Instance, true);
+            }
+        }
+
+        /// <summary>
+        /// What the program logs (MyLog writes to the console) while the action runs.
+        /// </summary>
+        public static string Logged(System.Action action)
+        {
+            System.IO.TextWriter console = System.Console.Out;
+            System.IO.StringWriter log = new System.IO.StringWriter();
+            System.Console.SetOut(log);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                System.Console.SetOut(console);
+            }
+            return log.ToString();
         }
 
         /// <summary>
