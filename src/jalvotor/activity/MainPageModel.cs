@@ -36,6 +36,10 @@ namespace net.jalvotor.activity
         /// </summary>
         public void Init()
         {
+            // Utils' static constructor makes the sound players, which belong to the thread that
+            // makes them and are played on the UI dispatcher: the UI thread makes them here, before
+            // the server and the device search start their threads.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Utils).TypeHandle);
             // The server starts before DeviceModel starts the device search, so the answers find
             // it listening; a busy port ends the program in ServerService.
             ServerService.Instance.Start();

@@ -60,6 +60,10 @@ namespace net.jalvotor.activity {
 				testModel.Init();
 			}
 			notifyIcon.Text = MyResources.GetString("app_name");
+			Title = MyResources.GetString("app_name");
+			messagesTab.Header = MyResources.GetString("message_title");
+			authorizedDevicesTab.Header = MyResources.GetString("device_authorized_devices_title");
+			unauthorizedDevicesTab.Header = MyResources.GetString("device_other_devices_title");
 			if (SettingManager.Instance.Get().CloseToTray) {
 				notifyIcon.Visible = true;
 			}
@@ -271,6 +275,10 @@ namespace net.jalvotor.activity {
 		/// </summary>
 		private void TabSelectionChanged(object sender, SelectionChangedEventArgs e)
 		{
+			// Selection changes of the lists and the combo inside the tabs bubble up here too.
+			if (e.OriginalSource != tabs) {
+				return;
+			}
 			if (mainPageModel.IsMessageVisible()) {
 				mainPageModel.MessagesPage();
 			} else {
