@@ -89,13 +89,15 @@ namespace net.jalvotor.activity
         }
 
         /// <summary>
-        /// Authorizes the device after confirmation, opens its page and shows the trusted list.
+        /// Authorizes the device after confirmation, lifting its ban first, opens its page and shows
+        /// the trusted list.
         /// </summary>
         public void SetAdd(object sender, MouseButtonEventArgs e)
         {
             Device device = GetDevice(sender);
             if (device != null && Confirm("device_authorize_device_title", "device_authorize_device_question"))
             {
+                DeviceManager.Instance.RemoveBanned(device.Id);
                 DeviceManager.Instance.AddAuthorized(device);
                 OpenDevicePage(device);
                 ((MainPageModel)PageBroker.Instance.GetPageModel()).DevicesPage(DeviceListType.TRUSTED);

@@ -5,6 +5,7 @@ using net.jalvotor.utils;
 using net.dalvoro.utils;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 
 namespace net.jalvotor.activity
@@ -33,7 +34,8 @@ namespace net.jalvotor.activity
         }
 
         /// <summary>
-        /// Lists the online trusted devices and the temporary ones that are not blocked.
+        /// Lists the devices of the message combo as they come and go; a group entry stands for its
+        /// devices.
         /// </summary>
         private void Init(string contentText)
         {
@@ -41,28 +43,7 @@ namespace net.jalvotor.activity
             Title = MyResources.GetString("share_listener_title");
             sendButton.Content = MyResources.GetString("share_listener_send_it");
             content.Text = contentText;
-            List<Device> devices = new List<Device>();
-            foreach (Device device in DeviceManager.Instance.GetAuthorized())
-            {
-                if (device.IsOnline)
-                {
-                    devices.Add(device);
-                }
-            }
-            foreach (Device device in DeviceManager.Instance.GetUnauthorized())
-            {
-                if (!device.IsBanned)
-                {
-                    devices.Add(device);
-                }
-            }
-            devicesList.ItemsSource = devices;
-            if (devices.Count == 0)
-            {
-                emptyText.Text = MyResources.GetString("share_listener_empty");
-                emptyText.Visibility = Visibility.Visible;
-                sendButton.IsEnabled = false;
-            }
+            devicesList.ItemsSource = DeviceManager.Instance.GetDevices4MessageList();
         }
 
         public void BringToForeground()
@@ -93,9 +74,11 @@ namespace net.jalvotor.activity
                 }
                 if (files != null)
                 {
+                    // MessageManager resolves a group entry itself, the file senders need its devices
+                    List<string> suitableDeviceIds = deviceIds.SelectMany(deviceId => DeviceManager.Instance.GetSuitableDeviceIds(deviceId)).Distinct().ToList();
                     foreach (string file in files)
                     {
-                        FileSenderManager.Instance.Send(file, deviceIds);
+                        FileSenderManager.Instance.Send(file, suitableDeviceIds);
                     }
                     Utils.ShowToast(MyResources.GetString("share_listener_sending_file"));
                 }

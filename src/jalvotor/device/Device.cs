@@ -29,7 +29,7 @@ namespace net.jalvotor.device
         public string Name
         {
             get { return name; }
-            set { name = value; NotifyPropertyChanged("name"); }
+            set { name = value; NotifyPropertyChanged("EditedName"); }
         }
 
         public string EditedName {

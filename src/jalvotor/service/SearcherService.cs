@@ -1,5 +1,6 @@
 using System;
 using System.Threading;
+using net.jalvotor.setting;
 using net.jalvotor.utils;
 using net.jalvotor.xml;
 using net.dalvoro.utils;
@@ -7,8 +8,9 @@ using net.dalvoro.utils;
 namespace net.jalvotor.service
 {
     /// <summary>
-    /// Looks for devices on the LAN: a plain ping to every host of this machine's subnet (the
-    /// first three parts of its address); the answers come back through the Receiver.
+    /// Looks for devices on the LAN: a ping to every host of this machine's subnet (the first three
+    /// parts of its address), a stealth one when this PC is hidden from trusted or other devices;
+    /// the answers come back through the Receiver.
     /// </summary>
     public class SearcherService
     {
@@ -51,7 +53,8 @@ namespace net.jalvotor.service
                 if (ip != null)
                 {
                     string subnet = ip.Substring(0, ip.LastIndexOf('.') + 1);
-                    byte[] ping = new PingXML(null).Get();
+                    Setting setting = SettingManager.Instance.Get();
+                    byte[] ping = setting.VisibleFromAuthorized && setting.VisibleFromUnauthorized ? new PingXML(null).Get() : new PingStealthXML(null).Get();
                     for (int i = 1; i < 255; i++)
                     {
                         Utils.SendMessage(ping, subnet + i);
