@@ -128,10 +128,14 @@ namespace JalvoTor.Tests
         }
 
         [Fact]
-        public void RemovalFrameForgetsOnlyTheNotificationWithItsIdFromItsDevice()
+        public void RepostReplacesItsKeptNotificationAndRemovalForgetsOnlyTheOneWithItsIdFromItsDevice()
         {
             NotificationDigester.Instance.Digest(Frame("notification", 7, PHONE_ID, "0"), "127.0.0.2");
             NotificationDigester.Instance.Digest(Frame("notification", 8, PHONE_ID, "0"), "127.0.0.2");
+            // the phone posts 7 again when it changes: the update takes the old one's place
+            NotificationDigester.Instance.Digest(Frame("notification", 7, PHONE_ID, "1"), "127.0.0.2");
+            Assert.Equal(1, Kept(7));
+            Assert.True(NotificationReceiverManager.Instance.Get()[0].IsDialer);
 
             NotificationRemovedDigester.Instance.Digest(Frame("notificationRemoved", 7, "other-phone", "0"), "127.0.0.2");
             Assert.Equal(1, Kept(7));

@@ -31,6 +31,7 @@ namespace net.jalvotor.activity
         {
             CheckBox checkBox = (CheckBox)sender;
             ReceivedNotificationsView app = (ReceivedNotificationsView)checkBox.DataContext;
+            app.Status = checkBox.IsChecked == true;
             NotificationReceiverManager.Instance.UpdateAppSettings(app.AppPackage, NotificationReceiverManager.APP_STATUS_KEY, checkBox.IsChecked == true);
         }
 
@@ -54,6 +55,7 @@ namespace net.jalvotor.activity
         {
             ComboBox comboBox = (ComboBox)sender;
             ReceivedNotificationsView app = (ReceivedNotificationsView)comboBox.DataContext;
+            app.ViewType = comboBox.SelectedIndex - 1;
             NotificationReceiverManager.Instance.UpdateAppSettings(app.AppPackage, NotificationReceiverManager.VIEW_TYPE_KEY, comboBox.SelectedIndex - 1);
         }
 
@@ -61,6 +63,7 @@ namespace net.jalvotor.activity
         {
             CheckBox checkBox = (CheckBox)sender;
             ReceivedNotificationsView.DevicesStatus device = (ReceivedNotificationsView.DevicesStatus)checkBox.DataContext;
+            device.Status = checkBox.IsChecked == true;
             NotificationReceiverManager.Instance.UpdateAppSettings(device.AppPackage, device.DeviceId, checkBox.IsChecked == true);
         }
     }

@@ -49,9 +49,10 @@ namespace net.jalvotor.notification
 
         /// <summary>
         /// Drops the notification when notifications are off, hidden from every device, or it comes
-        /// from a device that is not trusted or not allowed to send them. Otherwise it is kept, its
-        /// app is recorded the first time it is seen, and it is shown unless the app, or the app
-        /// for that device, is set to hidden.
+        /// from a device that is not trusted or not allowed to send them. Otherwise it is kept, in
+        /// place of the one kept under its id from its device (an updated post), its app is recorded
+        /// the first time it is seen, and it is shown unless the app, or the app for that device, is
+        /// set to hidden.
         /// </summary>
         public void Add(MyNotification myNotification)
         {
@@ -69,7 +70,15 @@ namespace net.jalvotor.notification
                 bool show;
                 lock (forSynchronize)
                 {
-                    notifications.Add(myNotification);
+                    int kept = notifications.FindIndex(n => n.Id == myNotification.Id && string.Equals(n.DeviceId, myNotification.DeviceId));
+                    if (kept >= 0)
+                    {
+                        notifications[kept] = myNotification;
+                    }
+                    else
+                    {
+                        notifications.Add(myNotification);
+                    }
                     Dictionary<string, object> app;
                     if (!apps.TryGetValue(myNotification.PackageName, out app))
                     {
