@@ -32,7 +32,7 @@ namespace net.jalvotor.activity
             CheckBox checkBox = (CheckBox)sender;
             ReceivedNotificationsView app = (ReceivedNotificationsView)checkBox.DataContext;
             app.Status = checkBox.IsChecked == true;
-            NotificationReceiverManager.Instance.UpdateAppSettings(app.AppPackage, NotificationReceiverManager.APP_STATUS_KEY, checkBox.IsChecked == true);
+            NotificationReceiverManager.Instance.UpdateAppSettings(app.AppPackage, NotificationReceiverManager.APP_STATUS_KEY, app.Status);
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace net.jalvotor.activity
             ComboBox comboBox = (ComboBox)sender;
             ReceivedNotificationsView app = (ReceivedNotificationsView)comboBox.DataContext;
             app.ViewType = comboBox.SelectedIndex - 1;
-            NotificationReceiverManager.Instance.UpdateAppSettings(app.AppPackage, NotificationReceiverManager.VIEW_TYPE_KEY, comboBox.SelectedIndex - 1);
+            NotificationReceiverManager.Instance.UpdateAppSettings(app.AppPackage, NotificationReceiverManager.VIEW_TYPE_KEY, app.ViewType);
         }
 
         private void SetDeviceStatus(object sender, RoutedEventArgs e)
@@ -64,7 +64,7 @@ namespace net.jalvotor.activity
             CheckBox checkBox = (CheckBox)sender;
             ReceivedNotificationsView.DevicesStatus device = (ReceivedNotificationsView.DevicesStatus)checkBox.DataContext;
             device.Status = checkBox.IsChecked == true;
-            NotificationReceiverManager.Instance.UpdateAppSettings(device.AppPackage, device.DeviceId, checkBox.IsChecked == true);
+            NotificationReceiverManager.Instance.UpdateAppSettings(device.AppPackage, device.DeviceId, device.Status);
         }
     }
 }

@@ -70,7 +70,7 @@ namespace net.jalvotor.notification
                 bool show;
                 lock (forSynchronize)
                 {
-                    int kept = notifications.FindIndex(n => n.Id == myNotification.Id && string.Equals(n.DeviceId, myNotification.DeviceId));
+                    int kept = IndexOfKept(myNotification);
                     if (kept >= 0)
                     {
                         notifications[kept] = myNotification;
@@ -116,14 +116,11 @@ namespace net.jalvotor.notification
                 MyNotification received = myNotification;
                 lock (forSynchronize)
                 {
-                    for (int i = 0; i < notifications.Count; i++)
+                    int kept = IndexOfKept(myNotification);
+                    if (kept >= 0)
                     {
-                        if (notifications[i].Id == myNotification.Id && string.Equals(notifications[i].DeviceId, myNotification.DeviceId))
-                        {
-                            received = notifications[i];
-                            notifications.RemoveAt(i);
-                            break;
-                        }
+                        received = notifications[kept];
+                        notifications.RemoveAt(kept);
                     }
                 }
                 NotificationViewer.Instance.RemoveHistory(received);
@@ -132,6 +129,14 @@ namespace net.jalvotor.notification
             {
                 MyLog.E(className, "Removed", e);
             }
+        }
+
+        /// <summary>
+        /// Where the notification with the same id from the same device is kept, -1 when none is.
+        /// </summary>
+        private int IndexOfKept(MyNotification myNotification)
+        {
+            return notifications.FindIndex(n => n.Id == myNotification.Id && string.Equals(n.DeviceId, myNotification.DeviceId));
         }
 
         public IList<MyNotification> Get()
