@@ -88,15 +88,21 @@ namespace net.dalvoro.windows
 
         public void SetTitle(String text2Set)
         {
-            this.title.Text = text2Set;
-            if (!String.IsNullOrEmpty(text2Set))
+            PageBroker.Instance.GetApplication().Dispatcher.BeginInvoke(DispatcherPriority.Background, new Action(() =>
             {
-                separator.Visibility = Visibility.Visible;
-            }
+                this.title.Text = text2Set;
+                if (!String.IsNullOrEmpty(text2Set))
+                {
+                    separator.Visibility = Visibility.Visible;
+                }
+            }));
         }
         public void SetText(String text2Set)
         {
-            this.text.Text = text2Set;
+            PageBroker.Instance.GetApplication().Dispatcher.BeginInvoke(DispatcherPriority.Background, new Action(() =>
+            {
+                this.text.Text = text2Set;
+            }));
         }
 
         public void SetTextLeftAlignment()
