@@ -204,7 +204,7 @@ public class FrenchLocale : Locale
 		strings ["device_help_quote_6"] = "Cliquer sur ce périphérique pour l'ajouter dans la liste Approuvés";
         strings["device_help_quote_7"] = "TIP: Si vous voulez acceptez des pokes de périphérique temporaire, vous pouvez changer le comportement par défaut dans \"Réglages\"";
         strings["device_add_to_trusted"] = "Ajouter aux périphériques approuvés";
-        strings["device_remove_from_trusted"] = "Ajouter des périphériques approuvés";
+        strings["device_remove_from_trusted"] = "Enlever des périphériques approuvés";
         strings["device_block"] = "Bloquer ce périphérique";
         strings["device_unblock"] = "Débloquer ce périphérique";
 		strings ["device_manage"] = "Gérer ce périphérique";
