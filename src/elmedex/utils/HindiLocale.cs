@@ -88,7 +88,7 @@ namespace net.elmedex.utils
             strings["message_device_list_authorized"] = "सभी विश्वस्नीय डिवाइसेस";
             strings["message_device_list_authorized_online"] = "सभी ऑनलाइन विश्वस्नीय डिवाइसेस";
             strings["message_device_list_non_authorized"] = "सभी अल्पकालीन डिवाइसेस";
-            strings["message_device_list_all"] = "सभी अल्पकालीन डिवाइसेस";
+            strings["message_device_list_all"] = "सभी डिवाइसेस";
             strings["message_device_list_to_me"] = "मेरे लिए (नोट के रुप में)";
             strings["message_device_select_one"] = "लिस्ट में से डिवाइस पसंद कीजिए";
             strings["message_device_no_suitable_device_found"] = "मेसेज रिसीव करने के लिए योग्य डिवाइस उपलब्ध नहीं है";
@@ -432,7 +432,7 @@ namespace net.elmedex.utils
 
             //clipboard
             strings["clipboard_send_question"] = "क्या आप क्लिपबोर्ड को \"$1\" पर भेजना चाहते हैं?\n\nभेजने के लिए पाठ है: \"$2\"।";
-            strings["clipboard_receive_question"] = "क्या आप क्लिपबोर्ड को \"$1\" से भेजना चाहते हैं?\n\nपाठ है: \"$2\"।";
+            strings["clipboard_receive_question"] = "क्या आप क्लिपबोर्ड को \"$1\" से प्राप्त करना चाहते हैं?\n\nपाठ है: \"$2\"।";
             strings["clipboard_is_empty"] = "क्लिपबोर्ड खाली है";
             strings["clipboard_send_offline"] = "आप केवल ऑनलाइन उपकरणों पर क्लिपबोर्ड भेज सकते हैं";
             strings["clipboard_sending"] = "क्लिपबोर्ड भेज रहा है";
