@@ -9,8 +9,8 @@ namespace net.elmedex.utils {
 		/// Runs once per instance, from inside the lock in Locale.Get, after a new empty dictionary
 		/// has been assigned to strings. Every entry is added here and nowhere else, so a key left
 		/// out of this method is absent for the life of the instance. Do not call Get from in here:
-		/// the lock is re-entrant for the same thread and strings is already non-null, so the call
-		/// would return the half-filled table instead of waiting.
+		/// the lock is re-entrant for the same thread and the table is not marked ready yet, so the
+		/// call would start Init over again instead of waiting.
 		/// </summary>
 		protected override void Init () {
 			// Entries are set through the indexer rather than Add, so a key written twice keeps

@@ -14,17 +14,19 @@ namespace net.elmedex.utils {
 		/// fill their tables independently.
 		/// </summary>
 		private readonly StringBuilder forSynchronize = new StringBuilder();
+		private volatile bool ready;
 		protected abstract void Init ();
 		public Dictionary<string, String> Get() {
-			// The first check skips the lock once the table exists. The second check, inside the
+			// The first check skips the lock once the table is filled. The second check, inside the
 			// lock, stops a thread that waited from running Init a second time.
-			if (strings == null) {
+			if (!ready) {
 				lock (forSynchronize) {
-					if (strings == null) {
+					if (!ready) {
 						// The field is assigned before Init runs, because Init writes into strings
 						// directly and would otherwise meet a null field.
 						strings = new Dictionary<string, string> ();
 						Init ();
+						ready = true;
 					}
 				}
 			}
