@@ -435,8 +435,8 @@ namespace net.jalvotor.activity
 				Utils.ShowToast(Strings.Get("sms_send_offline"));
 				return;
 			}
-			string message = devicePage.SmsText.Text;
-			string phoneNumbers = devicePage.SmsPhoneNumbersText.Text;
+			string message = string.Equals(devicePage.SmsText.Text, Strings.Get("message_input_hint")) ? "" : devicePage.SmsText.Text;
+			string phoneNumbers = string.Equals(devicePage.SmsPhoneNumbersText.Text, Strings.Get("sms_phone_input_hint")) ? "" : devicePage.SmsPhoneNumbersText.Text;
 			if(!string.IsNullOrWhiteSpace(message) && !string.IsNullOrWhiteSpace(phoneNumbers)){
 				// Recipients are comma-separated. Blank entries are skipped, and each recipient
 				// gets its own MySMS with a fresh Id.
