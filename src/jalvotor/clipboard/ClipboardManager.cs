@@ -56,19 +56,9 @@ namespace net.jalvotor.clipboard
 		{
 			try {
 				if (sender is Clipboard) {
-					string oldText = clipboardText;
-
 					Clipboard c = (Clipboard)sender;
-					// RequestText answers asynchronously. The compare below may still see the
-					// previous text.
+					// RequestText answers asynchronously. The compare runs once the text arrives.
 					c.RequestText (ClipboardReceived);
-					DateTime now = DateTime.Now;
-					// 500000 ticks is 50 ms. The text is sent if it changed, or if the last send
-					// was at least 50 ms ago.
-					if (!string.Equals (oldText, clipboardText) || now.Ticks > listentime.Ticks + 500000) {
-						listentime = now;
-						AutoSend ();
-					}
 				}
 			} catch (Exception ex) {
 				MyLog.E (className, "OnClipboardUpdate", ex);
@@ -76,7 +66,15 @@ namespace net.jalvotor.clipboard
 		}
 
 		private void ClipboardReceived(Clipboard clipboard, string text) {
+			string oldText = clipboardText;
 			clipboardText = text;
+			DateTime now = DateTime.Now;
+			// 500000 ticks is 50 ms. The text is sent if it changed, or if the last send
+			// was at least 50 ms ago.
+			if (!string.Equals (oldText, clipboardText) || now.Ticks > listentime.Ticks + 500000) {
+				listentime = now;
+				AutoSend ();
+			}
 		}
 
 		/// <summary>
@@ -87,12 +85,12 @@ namespace net.jalvotor.clipboard
 			Application.Invoke (delegate {
 				try {
 					if (pauseListener) {
-						StopListener();
+						Clipboard.Get (Gdk.Selection.Clipboard).OwnerChange -= OnClipboardUpdate;
 					}
 					Clipboard.Get (Gdk.Atom.Intern("CLIPBOARD", false)).Text = text;
 					clipboardText = text;
 					if (pauseListener) {
-						StartListener();
+						Clipboard.Get (Gdk.Selection.Clipboard).OwnerChange += OnClipboardUpdate;
 					}
 				} catch (Exception ex) {
 					MyLog.E (className, "SetFromOther", ex);
