@@ -317,6 +317,7 @@ namespace net.jalvotor.device
                                 if (string.Equals(device.Id, d.Id))
                                 {
                                     isNew = false;
+                                    id = d.Id;
                                     d.Ip = device.Ip;
                                     d.LastOnlineTime = DateTime.Now;
 
@@ -646,7 +647,12 @@ namespace net.jalvotor.device
                     if (string.Equals(d.Id, deviceId))
                     {
                         d.IsBanned = false;
-                        AddDevice4Message(d);
+                        Device online = GetUnauthorizedDeviceById(deviceId);
+                        if (online != null)
+                        {
+                            online.IsBanned = false;
+                            AddDevice4Message(online);
+                        }
                         bannedDevicesList.RemoveAt(i);
                         SendMeMessages();
                         SaveBanned();
