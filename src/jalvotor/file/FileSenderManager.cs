@@ -120,11 +120,14 @@ namespace net.jalvotor.file
 
         public void ReceiverAlive(MyFile myFile)
         {
-            FileSender sender;
-            if (this.senders.TryGetValue(myFile.FileId, out sender))
+            lock (this.synchronizeSenders)
             {
-                sender = senders[myFile.FileId];
-                sender.ReceiverAlive();
+                FileSender sender;
+                if (this.senders.TryGetValue(myFile.FileId, out sender))
+                {
+                    sender = senders[myFile.FileId];
+                    sender.ReceiverAlive();
+                }
             }
         }
 
