@@ -359,6 +359,7 @@ namespace net.jalvotor.file {
 				}
 			}
 			
+			lastReceiveDate = DateTime.Now;
 			while (stayInLoop) {
 				try {
 					Thread.Sleep(receiveSleep);
