@@ -46,7 +46,7 @@ namespace net.jalvotor.message
         private readonly string SEND_DATE_KEY = "send_date";
 
         /// <summary>
-        /// sync2 guards messageList and both saves; sync3 guards messageWaitList. When both are
+        /// sync2 guards messageList and its save; sync3 guards messageWaitList and its save. When both are
         /// taken, sync2 is always acquired first.
         /// </summary>
         private readonly object sync2 = new object();
@@ -167,7 +167,7 @@ namespace net.jalvotor.message
 
         private void SaveWait()
         {
-            lock (sync2)
+            lock (sync3)
             {
                 Serialize.Save(messagesWait, Constants.DATA_RELATIVE_PATH, messagesWaitFilename);
             }
