@@ -148,6 +148,14 @@ namespace JalvoTor.Tests
         }
 
         [Fact]
+        public void BrowserShareIsReadUpToItsContentLengthWhileTheBrowserWaitsForTheAnswer()
+        {
+            // the browser keeps the connection open for an answer: the receiver ends it once the
+            // body is in (handing the text to the WPF main window then fails here)
+            TestData.Deliver(Encoding.UTF8.GetBytes("POST / HTTP/1.1\r\nHost: localhost:51167\r\nContent-Length: 9\r\n\r\ntxt=hello"), "127.0.0.1");
+        }
+
+        [Fact]
         public void ReceiptsMarkTheMessageSentAndEndItsResendOnceEveryReceiverConfirmed()
         {
             SetKeys();

@@ -102,10 +102,10 @@ namespace JalvoTor.Tests
         }
 
         /// <summary>
-        /// Sends the frame from 127.0.0.2 to a Receiver and returns once the receiver has handled
-        /// it and closed the connection.
+        /// Sends the frame from 127.0.0.2 (a peer; 127.0.0.1 is the browser) to a Receiver and
+        /// returns once the receiver has handled it and closed the connection.
         /// </summary>
-        public static void Deliver(byte[] frame)
+        public static void Deliver(byte[] frame, string fromIp = "127.0.0.2")
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -113,7 +113,7 @@ namespace JalvoTor.Tests
             {
                 using (Socket peer = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp))
                 {
-                    peer.Bind(new IPEndPoint(IPAddress.Parse("127.0.0.2"), 0));
+                    peer.Bind(new IPEndPoint(IPAddress.Parse(fromIp), 0));
                     peer.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
                     new Receiver(listener.AcceptSocket());
                     peer.Send(frame);

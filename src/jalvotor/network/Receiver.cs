@@ -65,9 +65,33 @@ namespace net.jalvotor.network
             MemoryStream memoryStream = new MemoryStream();
             byte[] buffer = new byte[1];
             bool messageEnd = false;
+            int contentLength = -1;
+            long bodyStart = 0;
             while (socket.Receive(buffer, SocketFlags.None) > 0)
             {
                 memoryStream.WriteByte(buffer[0]);
+                if (contentLength < 0 && buffer[0] == '\n')
+                {
+                    String value = System.Text.Encoding.UTF8.GetString(memoryStream.ToArray());
+                    int headerEnd = value.IndexOf("\r\n\r\n");
+                    if (headerEnd != -1)
+                    {
+                        contentLength = 0;
+                        foreach (String line in value.Substring(0, headerEnd).Split('\n'))
+                        {
+                            String header = line.Trim();
+                            if (header.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase))
+                            {
+                                Int32.TryParse(header.Substring("Content-Length:".Length).Trim(), out contentLength);
+                            }
+                        }
+                        bodyStart = memoryStream.Length;
+                    }
+                }
+                if (contentLength >= 0 && memoryStream.Length - bodyStart >= contentLength)
+                {
+                    messageEnd = true;
+                }
                 if (messageEnd)
                 {
                     break;
