@@ -29,11 +29,12 @@ namespace net.jalvotor.network
 
         private void Run()
         {
+            Stream recvStream = null;
             try
             {
                 HostName host = args.Socket.Information.RemoteAddress;
                 remoteIp = host.RawName;
-                Stream recvStream = args.Socket.InputStream.AsStreamForRead();
+                recvStream = args.Socket.InputStream.AsStreamForRead();
                 String message = GetMessage(recvStream);
                 if (message.Contains(Constants.FILE_SEND_START))
                 {
@@ -47,6 +48,14 @@ namespace net.jalvotor.network
             catch (Exception ex)
             {
                 MyLog.E(className, "run", ex);
+            }
+            finally
+            {
+                if (recvStream != null)
+                {
+                    recvStream.Dispose();
+                }
+                args.Socket.Dispose();
             }
         }
 
