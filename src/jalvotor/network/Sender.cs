@@ -27,12 +27,13 @@ namespace net.jalvotor.network
             {
                 new System.Threading.Thread(() =>
                 {
+                    Socket socket = null;
                     try
                     {
 						socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 						IPEndPoint ep = new IPEndPoint(IPAddress.Parse(this.serverIp), ServerService.PORT);
-						this.socket.Connect(ep);
-						this.socket.Send(message);
+						socket.Connect(ep);
+						socket.Send(message);
 					}
 					catch(Exception ex)
 					{
