@@ -173,6 +173,19 @@ namespace net.jalvotor.view
 			deviceRowFolderImg.Pixbuf= Gdk.Pixbuf.LoadFromResource("JalvoTor.Assets.folder_upload.png");
 			deviceRowMessageImg.Pixbuf= Gdk.Pixbuf.LoadFromResource("JalvoTor.Assets.chat2.png");
 			deviceRowMoreImg.Pixbuf= Gdk.Pixbuf.LoadFromResource("JalvoTor.Assets.settings.png");
+			statusImg.Sensitive = true;
+			deviceNameText.Sensitive = true;
+			statusImgEB.ModifyBg(Gtk.StateType.Normal, Colors.white);
+			deviceNameTextEB.ModifyBg(Gtk.StateType.Normal, Colors.white);
+			deviceRowFillerEB.ModifyBg(Gtk.StateType.Normal, Colors.white);
+			deviceRowSpacerEB.ModifyBg(Gtk.StateType.Normal, Colors.white);
+			deviceRowStarImgEB.ModifyBg(Gtk.StateType.Normal, Colors.white);
+			deviceRowPokeImgEB.ModifyBg(Gtk.StateType.Normal, Colors.white);
+			deviceRowClipboardImgEB.ModifyBg(Gtk.StateType.Normal, Colors.white);
+			deviceRowFileImgEB.ModifyBg(Gtk.StateType.Normal, Colors.white);
+			deviceRowFolderImgEB.ModifyBg(Gtk.StateType.Normal, Colors.white);
+			deviceRowMessageImgEB.ModifyBg(Gtk.StateType.Normal, Colors.white);
+			deviceRowMoreImgEB.ModifyBg(Gtk.StateType.Normal, Colors.white);
 		}
 	}
 
@@ -264,7 +277,7 @@ namespace net.jalvotor.view
 			{
 				// The readings widgets exist only for rows built while the device was authorized,
 				// so this check keeps the code away from fields that were never set.
-				if(IsAuthorized())
+				if(IsAuthorized() && deviceInfoExtRowEB != null)
 				{
 					// The extra row needs three things: an online device, a battery level or at
 					// least one disk, and ExistProCompanion returning true.
@@ -913,8 +926,8 @@ namespace net.jalvotor.view
 						SetInfo();
 						break;
 					case "isBanned":
-						// Only the unauthorized setter reacts, because a banned device is never
-						// authorized.
+						// Both setters run, and each one checks IsAuthorized for itself.
+						SetAuthorizedIcons();
 						SetUnauthorizedIcons();
 						break;
 					default:
