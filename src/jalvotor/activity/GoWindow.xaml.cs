@@ -198,7 +198,7 @@ namespace net.jalvotor.activity
 
         private void OpenContainerFoler(object sender, MouseButtonEventArgs e)
         {
-            Process.Start(SettingManager.Instance.Get().DefaultFolderPath);
+            FileUtils.OpenFile(SettingManager.Instance.Get().DefaultFolderPath);
         }
     }
 }

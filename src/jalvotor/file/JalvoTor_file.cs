@@ -318,13 +318,13 @@ namespace net.jalvotor.file {
 					// When FileName is set, the received file is opened. Otherwise the receive
 					// folder is opened.
 					if (!string.IsNullOrWhiteSpace(baseFile.FileName)) {
-						Process.Start(basePath + "\\" + baseFile.FileName);
+						FileUtils.OpenFile(basePath + "\\" + baseFile.FileName);
 						try {
 							myProgressBarBox.Close();
 						} catch (Exception) {
 						}
 					} else {
-						Process.Start(basePath);
+						FileUtils.OpenFile(basePath);
 						try {
 							myProgressBarBox.Close();
 						} catch (Exception) {
@@ -337,7 +337,7 @@ namespace net.jalvotor.file {
 				} catch (Exception) {
 				}
 			} else if ((int)input == MyProgressBarBox.BUTTON_3) {
-				Process.Start(basePath);
+				FileUtils.OpenFile(basePath);
 				try {
 					myProgressBarBox.Close();
 				} catch (Exception) {

@@ -81,7 +81,17 @@ namespace net.jalvotor.view
                         new Thread(new ThreadStart(() =>
                         {
                             Thread.Sleep(500); //sleep to stabilize the sizing of the message cause image scaling has performance issues
-                            messageIcon.Pixbuf = new Pixbuf(myMessage.Text).ScaleSimple(IMG_SIZE, IMG_SIZE, InterpType.Hyper);
+                            try
+                            {
+                                Pixbuf scaled = new Pixbuf(myMessage.Text).ScaleSimple(IMG_SIZE, IMG_SIZE, InterpType.Hyper);
+                                Application.Invoke(delegate (object o, EventArgs args)
+                                {
+                                    messageIcon.Pixbuf = scaled;
+                                });
+                            }
+                            catch (Exception)
+                            {
+                            }
                         })) { IsBackground = true }.Start();
                     }
                     else
@@ -179,7 +189,13 @@ namespace net.jalvotor.view
             widget.ButtonReleaseEvent += delegate (object o, ButtonReleaseEventArgs args)
             {
                 args.RetVal = true;
-                System.Diagnostics.Process.Start(myMessage.Text);
+                try
+                {
+                    System.Diagnostics.Process.Start(myMessage.Text);
+                }
+                catch (Exception)
+                {
+                }
             };
         }
         private void SetStatusIcon()
