@@ -52,8 +52,8 @@ namespace net.jalvotor.xml
             // Time is milliseconds in Java epoch form.
             xml = xml.Replace("<?TIME?>", "" + DateUtils.GetJavaCurrentTime());
 
-            // The full message, reply text included, is written to the log at warning level.
-            MyLog.W("NotificationReplyXML", "", xml);
+            // Only the notification id is written to the log at warning level.
+            MyLog.W("NotificationReplyXML", "", "Reply built for notification " + notificationMyId);
 
             byte[] xmlByteArray = Encoding.UTF8.GetBytes(xml);
 
