@@ -190,13 +190,13 @@ namespace net.dalvoro.utils
 		/// Runs on a background thread. It sleeps one second per loop, then closes the window
 		/// unless a newer toast took over.
 		/// </summary>
-		private static void AutoClose(net.dalvoro.windows.NotificationWindow notificationWindow2Use, int expirationSeconds, long toadId){
+		private static void AutoClose(net.dalvoro.windows.NotificationWindow notificationWindow2Use, int expirationSeconds, long toastId){
 			try {
 				for (int pos = 0; pos < expirationSeconds; pos++) {
 					Thread.Sleep (1000);
 				}
 
-				if (toadId == -1 || toadId == toastId2Close) {
+				if (toastId == -1 || toastId == toastId2Close) {
 					notificationWindow2Use.CloseIt ();
 				}
 			} catch(ThreadAbortException) {
