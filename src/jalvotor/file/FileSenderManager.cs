@@ -125,7 +125,6 @@ namespace net.jalvotor.file
                 FileSender sender;
                 if (this.senders.TryGetValue(myFile.FileId, out sender))
                 {
-                    sender = senders[myFile.FileId];
                     sender.ReceiverAlive();
                 }
             }
