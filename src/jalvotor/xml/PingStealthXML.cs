@@ -16,6 +16,7 @@ namespace net.jalvotor.xml
             Constants.DEVICE_ID_START + "<?DEVICE_ID?>" + Constants.DEVICE_ID_END +
             Constants.DEVICE_NAME_START + "<?DEVICE_NAME?>" + Constants.DEVICE_NAME_END +
             Constants.TIME_START + "<?TIME?>" + Constants.TIME_END +
+            Constants.DEVICE_ID_ENCRYPTED_START + "<?DEVICE_ID_ENCRYPTED?>" + Constants.DEVICE_ID_ENCRYPTED_END +
             Constants.PING_STEALTH_END;
 
         private String receiverDeviceId;
