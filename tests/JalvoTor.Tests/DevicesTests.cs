@@ -6,6 +6,7 @@ using net.jalvotor.device;
 using net.jalvotor.digest;
 using net.jalvotor.setting;
 using net.jalvotor.utils;
+using net.jalvotor.xml;
 using Xunit;
 
 namespace JalvoTor.Tests
@@ -123,6 +124,25 @@ namespace JalvoTor.Tests
             Assert.Contains("PingStealthDigester:Digest", matching);
             Assert.Contains("Utils", matching);
             Assert.Empty(wrong);
+
+            // ours carries our id sealed with our key for the receiver, which the peer opens
+            string ours = Encoding.UTF8.GetString(new PingStealthXML(PEER_ID).Get());
+            string sealedId = TextUtils.GetSubstring(ours, Constants.DEVICE_ID_ENCRYPTED_START, Constants.DEVICE_ID_ENCRYPTED_END);
+            Keys peerSide = TestData.ReceiverOf(MyDeviceManager.Instance.Get().Keys[PEER_ID]);
+            Assert.Equal(TestData.MY_ID, EncryptTools.Decrypt(peerSide, Convert.FromBase64String(sealedId)));
+        }
+
+        [Fact]
+        public void PingReplyPutsThePeerOnlineOnlyWhenSealedWithItsKeys()
+        {
+            string reply = Constants.PING_REPLY_START + Constants.DEVICE_ID_START + PEER_ID + Constants.DEVICE_ID_END +
+                Constants.DEVICE_NAME_START + "Peer" + Constants.DEVICE_NAME_END + Constants.PING_REPLY_END;
+            string sealedReply = TestData.Logged(() => TestData.Deliver(Container(reply, peerKeys)));
+            string plain = TestData.Logged(() => TestData.Deliver(Encoding.UTF8.GetBytes(reply), endSending: true));
+
+            // AddOnline was reached (its WPF dispatcher fails here and is logged)
+            Assert.Contains("PingReplyDigester:Digest", sealedReply);
+            Assert.Empty(plain);
         }
     }
 }

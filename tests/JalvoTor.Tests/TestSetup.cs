@@ -103,9 +103,10 @@ namespace JalvoTor.Tests
 
         /// <summary>
         /// Sends the frame from 127.0.0.2 (a peer; 127.0.0.1 is the browser) to a Receiver and
-        /// returns once the receiver has handled it and closed the connection.
+        /// returns once the receiver has handled it and closed the connection. endSending closes
+        /// the peer's side after the frame, for a frame with no end the receiver waits for.
         /// </summary>
-        public static void Deliver(byte[] frame, string fromIp = "127.0.0.2")
+        public static void Deliver(byte[] frame, string fromIp = "127.0.0.2", bool endSending = false)
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -117,6 +118,10 @@ namespace JalvoTor.Tests
                     peer.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
                     new Receiver(listener.AcceptSocket());
                     peer.Send(frame);
+                    if (endSending)
+                    {
+                        peer.Shutdown(SocketShutdown.Send);
+                    }
                     peer.ReceiveTimeout = 20000;
                     Assert.Equal(0, peer.Receive(new byte[1]));
                 }

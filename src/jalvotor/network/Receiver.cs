@@ -42,7 +42,12 @@ namespace net.jalvotor.network
                     String message = GetFirstLevelMessage();
                     if (!message.Contains(Constants.CONTAINER_END))
                     {
-                        Digest(message);
+                        // a ping reply always comes sealed with its sender's keys (PingReplyXML):
+                        // unsealed it proves no identity
+                        if (!message.Contains(Constants.PING_REPLY_START))
+                        {
+                            Digest(message);
+                        }
                     }
                     else
                     {
